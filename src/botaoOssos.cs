@@ -1,0 +1,428 @@
+using System;
+using System.Collections;
+using Boo.Lang.Runtime;
+using UnityEngine;
+
+/// <summary>
+/// Bone-system button. Static ossos holds a five-step cycle shared by every instance. A click in 2
+/// makes cartilage see-through (3). In 3 it makes bones see-through and cartilage solid (4). In 4
+/// it makes teeth and cartilage see-through (0). In 0 it hides everything (1). In 1 it restores
+/// everything (2).
+/// </summary>
+[Serializable]
+public class botaoOssos : MonoBehaviour
+{
+	/// <summary>
+	/// One-shot command set by other scripts: 1 makes all bone parts see-through and repaints
+	/// searchV2.target, 2 hides them all. OnGUI resets it to 0 after acting.
+	/// </summary>
+	[NonSerialized]
+	public static System.Int32 search;
+
+	/// <summary>
+	/// Stays 1 while Ossos() runs, which keeps the wait box on screen.
+	/// </summary>
+	[NonSerialized]
+	public static System.Int32 aguarde;
+
+	public GameObject[] estados;
+
+	public Material BoneMaterial;
+
+	public GameObject objeto;
+
+	public GameObject[] estados2;
+
+	public Material CartilageMaterial;
+
+	public GameObject[] estados3;
+
+	public Material ToothMaterial;
+
+	public GameObject objeto3;
+
+	public Material xray;
+
+	public string rotulo;
+
+	public string rotulobr;
+
+	public string rotuloen;
+
+	public string rotulosp;
+
+	public GUISkin myskin;
+
+	/// <summary>
+	/// Starts at 2, with everything shown.
+	/// </summary>
+	[NonSerialized]
+	public static System.Int32 ossos = 2;
+
+	/// <summary>
+	/// Values serialized on the component replace these defaults. rotulosp gets none here.
+	/// </summary>
+	public botaoOssos() : 
+			base()
+	{
+		this.rotuloen = "Skeleton";
+		this.rotulobr = "Esqueleto";
+	}
+
+	public virtual void OnGUI()
+	{
+		GUI.skin = this.myskin;
+		// A language code other than br, us or sp leaves rotulo as it was.
+		bool flag = RuntimeServices.EqualityOperator(idioma.LanguageCode, "br");
+
+		if (flag)
+		{
+			this.rotulo = this.rotulobr;
+		}
+
+		bool flag2 = RuntimeServices.EqualityOperator(idioma.LanguageCode, "us");
+
+		if (flag2)
+		{
+			this.rotulo = this.rotuloen;
+		}
+
+		bool flag3 = RuntimeServices.EqualityOperator(idioma.LanguageCode, "sp");
+
+		if (flag3)
+		{
+			this.rotulo = this.rotulosp;
+		}
+
+		bool flag4 = RuntimeServices.EqualityOperator(botaoOssos.aguarde, 1);
+
+		if (flag4)
+		{
+			GUI.TextArea(new Rect(((float) Screen.width) * 0.5f + 10f, ((float) Screen.height) * 0.5f - 5f, 150f, 22f), "Aguarde | Wait");
+		}
+
+		bool flag5 = RuntimeServices.EqualityOperator(onScreenControl.showControls, 1);
+
+		if (flag5)
+		{
+			// These blocks run one after another in the same pass. A click that moves ossos
+			// forward lets the next block draw the new state's button at once. The step from 4 to
+			// 0 does not, because the 0 block has already run.
+			bool flag6 = RuntimeServices.EqualityOperator(botaoOssos.ossos, 0);
+
+			if (flag6)
+			{
+				bool flag7 = GUI.Button(new Rect(10f * onScreenControl.ScaleX, 161f * onScreenControl.ScaleY, 110f * onScreenControl.ScaleX, 50f * onScreenControl.ScaleY), RuntimeServices.op_Addition(" : ", this.rotulo));
+
+				if (flag7)
+				{
+					// The arrays are refetched here and in the search 2 handler. These are the
+					// only places that set ossos to 1, so Ossos() always restores the sets filled
+					// just before.
+					this.estados = GameObject.FindGameObjectsWithTag("osso");
+					this.estados2 = GameObject.FindGameObjectsWithTag("cartilagem");
+					this.estados3 = GameObject.FindGameObjectsWithTag("dentes");
+
+					GameObject[] array = this.estados;
+
+					for (int i = 0; i < array.Length; i++)
+					{
+						array[i].GetComponent<Renderer>().enabled = false;
+					}
+
+					GameObject[] array2 = this.estados2;
+
+					for (int j = 0; j < array2.Length; j++)
+					{
+						array2[j].GetComponent<Renderer>().enabled = false;
+					}
+
+					GameObject[] array3 = this.estados3;
+
+					for (int k = 0; k < array3.Length; k++)
+					{
+						array3[k].GetComponent<Renderer>().enabled = false;
+					}
+
+					legendaOssos.legendaosso = 0;
+					botaoOssos.ossos = 1;
+					botaoOssos.aguarde = 0;
+				}
+			}
+
+			bool flag9 = RuntimeServices.EqualityOperator(botaoOssos.ossos, 1);
+
+			if (flag9)
+			{
+				bool flag10 = GUI.Button(new Rect(10f * onScreenControl.ScaleX, 161f * onScreenControl.ScaleY, 110f * onScreenControl.ScaleX, 50f * onScreenControl.ScaleY), RuntimeServices.op_Addition("   ", this.rotulo));
+
+				if (flag10)
+				{
+					// ossos becomes 2 at once, while the coroutine restores the parts over the
+					// following frames.
+					this.StartCoroutine(this.Ossos());
+					botaoOssos.ossos = 2;
+				}
+			}
+
+			bool flag11 = RuntimeServices.EqualityOperator(botaoOssos.ossos, 2);
+
+			if (flag11)
+			{
+				bool flag12 = GUI.Button(new Rect(10f * onScreenControl.ScaleX, 161f * onScreenControl.ScaleY, 110f * onScreenControl.ScaleX, 50f * onScreenControl.ScaleY), RuntimeServices.op_Addition(":::: ", this.rotulo));
+
+				if (flag12)
+				{
+					this.estados2 = GameObject.FindGameObjectsWithTag("cartilagem");
+					// With the skin fully shown, this click sends the skin and muscle search
+					// commands and leaves cartilage unchanged. ossos still moves to 3.
+					bool flag13 = RuntimeServices.EqualityOperator(botaoPele.btnPele, 2);
+
+					if (flag13)
+					{
+						botaoPele.search = 1;
+						botaoMusculatura.search = 2;
+					}
+					else
+					{
+						int i = 0;
+						GameObject[] array3 = this.estados2;
+						int length = array3.Length;
+
+						while (i < length)
+						{
+							array3[i].GetComponent<Renderer>().material = this.xray;
+							// The collider is switched off along with the see-through material, so
+							// the part no longer takes raycast hits.
+							array3[i].GetComponent<Collider>().enabled = false;
+							i++;
+						}
+					}
+
+					legendaOssos.legendaosso = 0;
+					botaoOssos.ossos = 3;
+				}
+			}
+
+			bool flag14 = RuntimeServices.EqualityOperator(botaoOssos.ossos, 3);
+
+			if (flag14)
+			{
+				bool flag15 = GUI.Button(new Rect(10f * onScreenControl.ScaleX, 161f * onScreenControl.ScaleY, 110f * onScreenControl.ScaleX, 50f * onScreenControl.ScaleY), RuntimeServices.op_Addition("::: ", this.rotulo));
+
+				if (flag15)
+				{
+					this.estados = GameObject.FindGameObjectsWithTag("osso");
+					this.estados2 = GameObject.FindGameObjectsWithTag("cartilagem");
+
+					GameObject[] array4 = this.estados;
+
+					for (int j = 0; j < array4.Length; j++)
+					{
+						array4[j].GetComponent<Renderer>().material = this.xray;
+						array4[j].GetComponent<Collider>().enabled = false;
+					}
+
+					GameObject[] array5 = this.estados2;
+
+					for (int k = 0; k < array5.Length; k++)
+					{
+						array5[k].GetComponent<Renderer>().enabled = true;
+						array5[k].GetComponent<Renderer>().material = this.CartilageMaterial;
+						array5[k].GetComponent<Collider>().enabled = true;
+					}
+
+					legendaOssos.legendaosso = 0;
+					botaoOssos.ossos = 4;
+				}
+			}
+
+			bool flag16 = RuntimeServices.EqualityOperator(botaoOssos.ossos, 4);
+
+			if (flag16)
+			{
+				bool flag17 = GUI.Button(new Rect(10f * onScreenControl.ScaleX, 161f * onScreenControl.ScaleY, 110f * onScreenControl.ScaleX, 50f * onScreenControl.ScaleY), RuntimeServices.op_Addition(":: ", this.rotulo));
+
+				if (flag17)
+				{
+					this.estados2 = GameObject.FindGameObjectsWithTag("cartilagem");
+					this.estados3 = GameObject.FindGameObjectsWithTag("dentes");
+
+					GameObject[] array6 = this.estados3;
+
+					for (int l = 0; l < array6.Length; l++)
+					{
+						array6[l].GetComponent<Renderer>().material = this.xray;
+						array6[l].GetComponent<Collider>().enabled = false;
+					}
+
+					GameObject[] array7 = this.estados2;
+
+					for (int m = 0; m < array7.Length; m++)
+					{
+						array7[m].GetComponent<Renderer>().material = this.xray;
+						array7[m].GetComponent<Collider>().enabled = false;
+					}
+
+					legendaOssos.legendaosso = 0;
+					botaoOssos.ossos = 0;
+				}
+			}
+		}
+
+		bool flag20 = RuntimeServices.EqualityOperator(botaoOssos.search, 1);
+
+		if (flag20)
+		{
+			this.estados = GameObject.FindGameObjectsWithTag("osso");
+			this.estados2 = GameObject.FindGameObjectsWithTag("cartilagem");
+			this.estados3 = GameObject.FindGameObjectsWithTag("dentes");
+
+			GameObject[] array8 = this.estados;
+
+			for (int n = 0; n < array8.Length; n++)
+			{
+				array8[n].GetComponent<Renderer>().material = this.xray;
+				array8[n].GetComponent<Collider>().enabled = false;
+			}
+
+			GameObject[] array9 = this.estados2;
+
+			for (int n = 0; n < array9.Length; n++)
+			{
+				array9[n].GetComponent<Renderer>().material = this.xray;
+				array9[n].GetComponent<Collider>().enabled = false;
+			}
+
+			GameObject[] array10 = this.estados3;
+
+			for (int n = 0; n < array10.Length; n++)
+			{
+				array10[n].GetComponent<Renderer>().material = this.xray;
+				array10[n].GetComponent<Collider>().enabled = false;
+			}
+
+			// This must come after the loops so the target gets its own material back last. If
+			// realtag matches none of the three tags, the target stays see-through. Its collider
+			// is never re-enabled here.
+			if (RuntimeServices.EqualityOperator(searchV2.realtag, "osso"))
+			{
+				searchV2.target.GetComponent<Renderer>().material = this.BoneMaterial;
+			}
+
+			if (RuntimeServices.EqualityOperator(searchV2.realtag, "cartilagem"))
+			{
+				searchV2.target.GetComponent<Renderer>().material = this.CartilageMaterial;
+			}
+
+			if (RuntimeServices.EqualityOperator(searchV2.realtag, "dentes"))
+			{
+				searchV2.target.GetComponent<Renderer>().material = this.ToothMaterial;
+			}
+
+			// This leaves the cycle at 0, so the next click hides everything.
+			botaoOssos.search = 0;
+			botaoOssos.ossos = 0;
+		}
+
+		bool flag22 = RuntimeServices.EqualityOperator(botaoOssos.search, 2);
+
+		if (flag22)
+		{
+			this.estados = GameObject.FindGameObjectsWithTag("osso");
+			this.estados2 = GameObject.FindGameObjectsWithTag("cartilagem");
+			this.estados3 = GameObject.FindGameObjectsWithTag("dentes");
+
+			GameObject[] array12 = this.estados;
+
+			for (int num25 = 0; num25 < array12.Length; num25++)
+			{
+				array12[num25].GetComponent<Renderer>().enabled = false;
+				array12[num25].GetComponent<Collider>().enabled = false;
+			}
+
+			array12 = this.estados2;
+
+			for (int num28 = 0; num28 < array12.Length; num28++)
+			{
+				array12[num28].GetComponent<Renderer>().enabled = false;
+				array12[num28].GetComponent<Collider>().enabled = false;
+			}
+
+			array12 = this.estados3;
+
+			for (int num29 = 0; num29 < array12.Length; num29++)
+			{
+				array12[num29].GetComponent<Renderer>().enabled = false;
+				array12[num29].GetComponent<Collider>().enabled = false;
+			}
+
+			botaoOssos.search = 0;
+			// ossos at 1 makes the next click restore every part through Ossos().
+			botaoOssos.ossos = 1;
+		}
+	}
+
+	/// <summary>
+	/// Restores bones, cartilage and teeth one group per frame, yielding in between. aguarde is
+	/// raised before the first yield and cleared after the last one.
+	/// </summary>
+	public virtual IEnumerator Ossos()
+	{
+		botaoOssos.aguarde = 1;
+		yield return null;
+		int i = 0;
+		GameObject[] array = this.estados;
+
+		int num;
+
+		for (int length = array.Length; i < length; i = num)
+		{
+			array[i].GetComponent<Renderer>().enabled = true;
+			array[i].GetComponent<Renderer>().material = this.BoneMaterial;
+			array[i].GetComponent<Collider>().enabled = true;
+			num = i + 1;
+		}
+
+		yield return null;
+		int j = 0;
+		GameObject[] array2 = this.estados2;
+		int num2;
+
+		for (int length2 = array2.Length; j < length2; j = num2)
+		{
+			array2[j].GetComponent<Renderer>().enabled = true;
+			array2[j].GetComponent<Renderer>().material = this.CartilageMaterial;
+			array2[j].GetComponent<Collider>().enabled = true;
+			num2 = j + 1;
+		}
+
+		yield return null;
+		int k = 0;
+		GameObject[] array3 = this.estados3;
+		int num3;
+
+		for (int length3 = array3.Length; k < length3; k = num3)
+		{
+			array3[k].GetComponent<Renderer>().enabled = true;
+			array3[k].GetComponent<Renderer>().material = this.ToothMaterial;
+			array3[k].GetComponent<Collider>().enabled = true;
+			num3 = k + 1;
+		}
+
+		yield return null;
+		botaoOssos.aguarde = 0;
+	}
+
+	public virtual void Main()
+	{
+		legendaOssos.legendaosso = 1;
+		this.objeto = GameObject.FindWithTag("osso");
+		// Materials are taken from the first object found with each tag. FindWithTag returns null
+		// when no object has the tag, so this line then throws. CartilageMaterial is not set here
+		// and must come from the component's serialized value.
+		this.BoneMaterial = this.objeto.GetComponent<Renderer>().material;
+		this.objeto3 = GameObject.FindWithTag("dentes");
+		this.ToothMaterial = this.objeto3.GetComponent<Renderer>().material;
+	}
+}
