@@ -137,9 +137,9 @@ foreach (GameObject go3 in estados3)
 	go3.renderer.material = xrayart;
 	go3.collider.enabled=false;
 }
-			if(searchV2.realtag =="venoso")searchV2.target.renderer.material = VenousMaterial;
-			if(searchV2.realtag =="arterial")searchV2.target.renderer.material = ArterialMaterial;
-			if(searchV2.realtag =="coracao")searchV2.target.renderer.material = HeartMaterial;
+			if((string) searchV2.realtag =="venoso")searchV2.target.renderer.material = VenousMaterial;
+			if((string) searchV2.realtag =="arterial")searchV2.target.renderer.material = ArterialMaterial;
+			if((string) searchV2.realtag =="coracao")searchV2.target.renderer.material = HeartMaterial;
 			search=0;
 			btnCirculacao = 0;
 		}

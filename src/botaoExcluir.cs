@@ -8,12 +8,12 @@ public class botaoExcluir : MonoBehaviour
 	public virtual void OnGUI()
 	{
         // Any other language code leaves the labels as they were last set.
-        if (idioma.bq == "br")
+        if (idioma.LanguageCode == "br")
         {
             exclu = excluirbr;
             inclu = incluirbr;
         }
-        if (idioma.bq == "us")
+        if (idioma.LanguageCode == "us")
         {
             exclu = excluirus;
             inclu = incluirus;

@@ -92,7 +92,7 @@ public class botaoRemoveTudo : MonoBehaviour
 					botaoPele.search = 1;
 					botaoMusculatura.search = 2;
 					botaoOssos.search = 1;
-					botaoGenitalUrinario.search = 1;
+					botaoReprodutor.search = 1;
 					botaoRespiratorio.search = 1;
 					botaoNervoso.search = 1;
 					botaoCirculacao.search = 1;
@@ -115,7 +115,7 @@ public class botaoRemoveTudo : MonoBehaviour
 					botaoPele.search = 1;
 					botaoMusculatura.search = 2;
 					botaoOssos.search = 2;
-					botaoGenitalUrinario.search = 2;
+					botaoReprodutor.search = 2;
 					botaoRespiratorio.search = 2;
 					botaoNervoso.search = 2;
 					botaoCirculacao.search = 2;
@@ -132,7 +132,7 @@ public class botaoRemoveTudo : MonoBehaviour
 		// Queues the hide command for these systems from the start. Skin and bones keep their
 		// initial states.
 		botaoMusculatura.search = 2;
-		botaoGenitalUrinario.search = 2;
+		botaoReprodutor.search = 2;
 		botaoRespiratorio.search = 2;
 		botaoNervoso.search = 2;
 		botaoCirculacao.search = 2;

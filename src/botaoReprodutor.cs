@@ -41,21 +41,21 @@ public class botaoReprodutor : MonoBehaviour
 	public static int reprodutor = 2;
 
 	/// <summary>
-	/// Runs every GUI event, so the caption is re-picked each frame. An idioma.bq value other than
+	/// Runs every GUI event, so the caption is re-picked each frame. An idioma.LanguageCode value other than
 	/// "br", "us" or "sp" keeps the last caption.
 	/// </summary>
 	public virtual void OnGUI()
 	{
 		GUI.skin = myskin;
-		if (idioma.bq == "br")
+		if (idioma.LanguageCode == "br")
 		{
 			rotulo = rotulobr;
 		}
-		if (idioma.bq == "us")
+		if (idioma.LanguageCode == "us")
 		{
 			rotulo = rotuloen;
 		}
-		if (idioma.bq == "sp")
+		if (idioma.LanguageCode == "sp")
 		{
 			rotulo = rotulosp;
 		}
@@ -216,15 +216,15 @@ public class botaoReprodutor : MonoBehaviour
 			}
 			// After every part is set to x-ray, only the found target gets back its solid material
 			// for its tag. An unknown tag leaves it in x-ray.
-			if (searchV2.realtag == "testiculos")
+			if ((string) searchV2.realtag == "testiculos")
 			{
 				searchV2.target.renderer.material = mat;
 			}
-			if (searchV2.realtag == "estranho")
+			if ((string) searchV2.realtag == "estranho")
 			{
 				searchV2.target.renderer.material = mat2;
 			}
-			if (searchV2.realtag == "dutoeferente")
+			if ((string) searchV2.realtag == "dutoeferente")
 			{
 				searchV2.target.renderer.material = mat3;
 			}

@@ -41,11 +41,11 @@ public class mysearchV2 : MonoBehaviour
 	{
 		if (update == 1 )
 		{
-			if (idioma.bq == "br" )
+			if (idioma.LanguageCode == "br" )
 			{
 				ddatabase = BrDatabase;
 			}	
-			if (idioma.bq == "us" )
+			if (idioma.LanguageCode == "us" )
 			{
 				ddatabase = dbus;
 			}	
@@ -61,11 +61,11 @@ public class mysearchV2 : MonoBehaviour
 	
 	public virtual void AllSearchOperations()
 	{
-		if (idioma.bq == "br" )
+		if (idioma.LanguageCode == "br" )
 		{
 			ddatabase = BrDatabase;
 		}	
-		if (idioma.bq == "us" )
+		if (idioma.LanguageCode == "us" )
 		{
 			ddatabase = dbus;
 		}	

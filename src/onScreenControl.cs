@@ -83,22 +83,22 @@ public class onScreenControl : MonoBehaviour
 			}
 			if (GUI.RepeatButton(new Rect(Screen.width - 130 * ScaleX, 270 * ScaleY, 60 * ScaleX, 40 * ScaleY), rupTexture))
 			{
-				OrbitCam.y -= 2;
+				OrbitCam.OrbitAngleY -= 2;
 				btnpressed = 1;
 			}
 			if (GUI.RepeatButton(new Rect(Screen.width - 130 * ScaleX, 350 * ScaleY, 60 * ScaleX, 40 * ScaleY), rdownTexture))
 			{
-				OrbitCam.y += 2;
+				OrbitCam.OrbitAngleY += 2;
 				btnpressed = 1;
 			}
 			if (GUI.RepeatButton(new Rect(Screen.width - 70 * ScaleX, 310 * ScaleY, 60 * ScaleX, 40 * ScaleY), rrightTexture))
 			{
-				OrbitCam.x += 2;
+				OrbitCam.OrbitAngleX += 2;
 				btnpressed = 1;
 			}
 			if (GUI.RepeatButton(new Rect(Screen.width - 190 * ScaleX, 310 * ScaleY, 60 * ScaleX, 40 * ScaleY), rleftTexture))
 			{
-				OrbitCam.x -= 2;
+				OrbitCam.OrbitAngleX -= 2;
 				btnpressed = 1;
 			}
 			if (GUI.RepeatButton(new Rect(Screen.width - 190 * ScaleX, 65 * ScaleY, 56 * ScaleX, 40 * ScaleY), "+"))

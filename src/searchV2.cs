@@ -76,7 +76,7 @@ public class searchV2 : MonoBehaviour {
 				
 
 				//apenas brasil
-				if(idioma.bq=="br")
+				if(idioma.LanguageCode=="br")
 				{
 					// Portuguese table. Every if is tested with no else, so when two keys are
 					// equal the last one wins, and one entry can also override another within the
@@ -849,7 +849,7 @@ public class searchV2 : MonoBehaviour {
 				}
 				
 				//apenas ingles
-				if(idioma.bq=="us")
+				if(idioma.LanguageCode=="us")
 				{
 					///esqueleto axial e apendicular classificado topograficamente
 					
@@ -1639,7 +1639,7 @@ public class searchV2 : MonoBehaviour {
 				botaoCirculacao.search = 1;
 				botaoNervoso.search = 1;
 				botaoLinfatico.search = 1;
-				botaoGenitalUrinario.search = 1;
+				botaoReprodutor.search = 1;
 				
 				// Clears the search box so the same text does not set off another search.
 				mysearchV2.anatomySearchTerm = string.Empty;
