@@ -7,7 +7,6 @@ namespace UnityEngine
 {
 	public enum ScaleMode
 	{
-		StretchToFill,
 		ScaleAndCrop,
 		ScaleToFit
 	}

@@ -34,8 +34,6 @@ namespace UnityEngine
 		public override bool Equals(object o) => o is Vector2 v && this == v;
 
 		public override int GetHashCode() => (x, y).GetHashCode();
-
-		public override string ToString() => $"({x:0.##}, {y:0.##})";
 	}
 
 	public struct Vector3
@@ -79,8 +77,6 @@ namespace UnityEngine
 		public override bool Equals(object o) => o is Vector3 v && this == v;
 
 		public override int GetHashCode() => (x, y, z).GetHashCode();
-
-		public override string ToString() => $"({x:0.##}, {y:0.##}, {z:0.##})";
 	}
 
 	public struct Quaternion
@@ -105,8 +101,6 @@ namespace UnityEngine
 
 		/// <summary>Turns z degrees about z, then x about x, then y about y, as Unity does.</summary>
 		public static Quaternion Euler(float x, float y, float z) => AngleAxis(y, 0, 1, 0) * AngleAxis(x, 1, 0, 0) * AngleAxis(z, 0, 0, 1);
-
-		public static Quaternion Euler(Vector3 angles) => Euler(angles.x, angles.y, angles.z);
 
 		public static Quaternion Inverse(Quaternion q) => new Quaternion(-q.x, -q.y, -q.z, q.w);
 
