@@ -53,11 +53,12 @@ public class MouseOrbitPanV2 : MonoBehaviour
 		// clamped to distanceMin..distanceMax.
 		distance = Mathf.Clamp(distance - ((Input.GetAxis("Mouse ScrollWheel") * 50) * distance) * Time.deltaTime, distanceMin, distanceMax);
 		x = x + (distance * 0.0F);
+		y = ClampAngle(y, yMinLimit, yMaxLimit);
 		Quaternion rotation = Quaternion.Euler(y, x, 0F);
 		Vector3 position = target ? rotation * new Vector3(0F, 0F, -distance) + target.position : Vector3.zero;
 		if(target)
 		{
-			if(RuntimeServices.EqualityOperator(pan.bv, "0") && Input.GetMouseButton(0))
+			if(RuntimeServices.EqualityOperator(pan.bv, "0") && Input.GetMouseButton(0) && RuntimeServices.EqualityOperator(botaoRemoveTudo.SubtitlesVisible, 1))
 			{
 				x = x + (Input.GetAxis("Mouse X") * xSpeed) * distance * 0.02F;
 				y = y - ((Input.GetAxis("Mouse Y") * ySpeed) * 0.02F);

@@ -14,12 +14,10 @@ public class OrbitCam : MonoBehaviour
 	public float zoomSpeedModifier = 5;
 	public float rotateSpeedModifier = 1;
 	 public Transform target;
-	[NonSerializedAttribute]
-	public static float OrbitAngleX;
-	[NonSerializedAttribute]
-	public static float OrbitAngleY;
-	[NonSerializedAttribute]
-	public static float dist = -15;
+	// The touch orbit is MouseOrbitPanV2's: same target and 0.5 to 15 range, dist is -distance.
+	public static float OrbitAngleX { get { return MouseOrbitPanV2.x; } set { MouseOrbitPanV2.x = value; } }
+	public static float OrbitAngleY { get { return MouseOrbitPanV2.y; } set { MouseOrbitPanV2.y = value; } }
+	public static float dist { get { return -MouseOrbitPanV2.distance; } set { MouseOrbitPanV2.distance = -value; } }
 	public  Transform dragObj1;
 	public GameObject alvo;
 	public GameObject alvo2;

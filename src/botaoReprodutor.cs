@@ -179,11 +179,6 @@ public class botaoReprodutor : MonoBehaviour
 		}
 		if (search == 1)
 		{
-			// The lists are queried again because FindGameObjectsWithTag returns only active
-			// objects. Parts that are hidden when a search arrives are left out of the lists.
-			estados = GameObject.FindGameObjectsWithTag("testiculos");
-			estados2 = GameObject.FindGameObjectsWithTag("estranho");
-			estados3 = GameObject.FindGameObjectsWithTag("dutoeferente");
 			int index = 0;
 			GameObject[] lista = estados;
 			int total = lista.Length;
@@ -235,9 +230,6 @@ public class botaoReprodutor : MonoBehaviour
 		}
 		if (search == 2)
 		{
-			estados = GameObject.FindGameObjectsWithTag("testiculos");
-			estados2 = GameObject.FindGameObjectsWithTag("estranho");
-			estados3 = GameObject.FindGameObjectsWithTag("dutoeferente");
 			int index = 0;
 			GameObject[] lista = estados;
 			int total = lista.Length;

@@ -1607,7 +1607,7 @@ public class searchV2 : MonoBehaviour {
 				// Forces the part to be visible and clickable even when its body system had it
 				// hidden, so the camera has something to focus on.
 				target.renderer.enabled = true;
-				target.collider.enabled = true;
+				if(target.collider) target.collider.enabled = true;
 				
 				// Records the original tag before it is replaced. The muscle check below and the
 				// restore on the next search both depend on it.

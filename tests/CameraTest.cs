@@ -8,6 +8,13 @@ public class CameraTest
 {
 	static GameObject Femur => Scene.Part("horse/esqueleto/objHorse_Skel_Femur_Bone_R");
 
+	/// <summary>Where the femur shows: what every camera control moves.</summary>
+	static Vector2 Seen => Scene.At(Femur.transform.position);
+
+	static float Distance => (Camera.main.transform.position - GameObject.Find("pivot").transform.position).magnitude;
+
+	static float Pitch => (Camera.main.transform.eulerAngles.x + 180) % 360 - 180;
+
 	static string At(GameObject part, string command, float dx, float dy, string rest = "")
 	{
 		var at = Scene.At(part.transform.position);
@@ -18,43 +25,48 @@ public class CameraTest
 	public void MouseOrbitTurnsAndZoomsWithinItsLimits()
 	{
 		Scene.Load(2);
-		float x = MouseOrbitPanV2.x;
+		var seen = Seen;
 		Scene.Run("drag 400 500 40 0");
-		Assert.True(MouseOrbitPanV2.x > x);
-		Scene.Run("scroll 1");
-		Assert.InRange(MouseOrbitPanV2.distance, 0.5f, 14);
-		Scene.Run("scroll -10");
-		Assert.Equal(15, MouseOrbitPanV2.distance);
+		Assert.True(Seen.x != seen.x);
+		Scene.Run("scroll 1", "frames 60");
+		Assert.Equal(0.5f, Distance, 3);
+		Scene.Run("scroll -10", "frames 60");
+		Assert.Equal(15, Distance, 3);
 		Scene.Run("key =");
-		Assert.True(MouseOrbitPanV2.distance < 15);
-		x = MouseOrbitPanV2.x;
+		Assert.True(Distance < 14.9f);
+		seen = Seen;
 		Scene.Run("key leftshift+left");
-		Assert.Equal(x + 1, MouseOrbitPanV2.x, 3);
+		Assert.True(Seen != seen);
+		// The touch orbit's inertia runs on after the finger lets go; the pitch stays in -20..80.
+		Scene.Run("drag 400 600 0 -500", "frames 60");
+		Assert.Equal(-20, Pitch, 3);
+		Scene.Run("rdrag 400 100 0 500", "frames 60");
+		Assert.Equal(80, Pitch, 3);
 	}
 
 	[Fact]
 	public void TouchCameraOrbitsAndPinches()
 	{
 		Scene.Load(2);
-		Scene.Run("drag 400 500 40 0");
-		Assert.True(OrbitCam.OrbitAngleX > 0);
-		float y = OrbitCam.OrbitAngleY;
-		Scene.Run("rdrag 400 500 0 40");
-		Assert.True(OrbitCam.OrbitAngleY > y);
-		float dist = OrbitCam.dist;
-		Scene.Run("scroll 0.1", "frames 5");
-		Assert.True(OrbitCam.dist > dist);
+		var seen = Seen;
+		Scene.Run("rdrag 200 500 4 0");
+		Assert.True(Seen != seen);
+		// The pinch's zoom eases on after the wheel has stopped.
+		Scene.Run("scroll 0.1");
+		float distance = Distance;
+		Scene.Run("frames 5");
+		Assert.True(Distance < distance);
 	}
 
 	[Fact]
-	public void SpinButtonGoesSlowFastOffAndTurnsBothCameras()
+	public void SpinButtonGoesSlowFastOffAndTurnsTheView()
 	{
 		Scene.Load(2);
 		Scene.Run("click rotate0");
-		float x = OrbitCam.OrbitAngleX, mouseX = MouseOrbitPanV2.x;
+		float yaw = Camera.main.transform.eulerAngles.y;
 		Scene.Run("frames 60");
-		Assert.Equal(x - 8, OrbitCam.OrbitAngleX, 2);
-		Assert.Equal(mouseX - 3, MouseOrbitPanV2.x, 2);
+		// Both cameras' spins turn the one orbit: 8 and 3 degrees a second.
+		Assert.Equal(11, (yaw - Camera.main.transform.eulerAngles.y + 360) % 360, 1);
 		Scene.Run("click rotate1");
 		Assert.Equal(2, rotate.ButtonState);
 		Scene.Run("click rotate2");
@@ -67,11 +79,12 @@ public class CameraTest
 		Scene.Load(2);
 		Scene.Run("hold upTexture 5");
 		Assert.True(GameObject.Find("pivot").transform.position.y > 0);
-		float x = OrbitCam.OrbitAngleX, y = OrbitCam.OrbitAngleY;
-		Scene.Run("hold rrightTexture 5", "hold rupTexture 5", "hold + 5");
-		Assert.Equal(x + 10, OrbitCam.OrbitAngleX, 3);
-		Assert.Equal(y - 10, OrbitCam.OrbitAngleY, 3);
-		Assert.True(OrbitCam.dist > -15);
+		foreach (var control in new[] { "rrightTexture", "rupTexture", "+", "-" })
+		{
+			var seen = Seen;
+			Scene.Run($"hold {control} 5");
+			Assert.True(Seen != seen, control);
+		}
 		Scene.Run("hold >> 1");
 		Assert.True(Scene.Drawn("<<"));
 		Assert.False(Scene.Drawn("::Skin"));
@@ -91,6 +104,7 @@ public class CameraTest
 		Scene.Load(2);
 		Scene.Run("click legends");
 		var material = Femur.renderer.sharedMaterial;
+		var seen = Seen;
 		// The pick point is 14 px left of the finger and 70 px above it.
 		Scene.Run(At(Femur, "drag", 4, 70, " 10 0"));
 		Assert.Equal("femur", legendav2.legenda2);
@@ -98,6 +112,9 @@ public class CameraTest
 		Assert.Equal("matrollover", Femur.renderer.sharedMaterial.name);
 		Scene.Run("drag 100 600 10 0");
 		Assert.Same(material, Femur.renderer.sharedMaterial);
+		// In legends mode a drag picks and does not orbit.
+		Scene.Run("drag 100 600 20 0", "frames 30");
+		Assert.True(Seen == seen);
 	}
 
 	[Fact]

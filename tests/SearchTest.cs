@@ -63,6 +63,14 @@ public class SearchTest
 	}
 
 	[Fact]
+	public void MalePartWhoseColliderTheXrayRemovedIsSelected()
+	{
+		Scene.Load(2);
+		Search("testiculo");
+		Assert.Equal("select", Scene.Part("horse/male/urogenital-masc-r/testiculo").tag);
+	}
+
+	[Fact]
 	public void NextSearchGivesThePreviousPartItsTagBack()
 	{
 		Scene.Load(2);

@@ -30,6 +30,39 @@ public class SystemsTest
 	}
 
 	[Fact]
+	public void HiddenReproductivePartsComeBackAfterASearch()
+	{
+		Scene.Load(2);
+		var part = GameObject.FindWithTag("estranho");
+		for (int i = 0; i < 3; i++)
+		{
+			Scene.Click("Reproductive");
+			Scene.Run("frames 5");
+		}
+		Assert.Equal("hidden", Scene.State(part));
+		Scene.Run("click 660 25", "type femur");
+		Scene.Click("femur");
+		Scene.Run("frames 5");
+		Scene.Click("Reproductive");
+		Scene.Run("frames 5");
+		Scene.Click("Reproductive");
+		Scene.Run("frames 5");
+		Assert.Equal("solid", Scene.State(part));
+	}
+
+	[Fact]
+	public void OnlyTheDiaphragmCarriesItsTexture()
+	{
+		Scene.Load(2);
+		Scene.Click("Respiratory");
+		Scene.Run("frames 5");
+		var diaphragm = Scene.Part("horse/sist-respiratorio/objHorse_Muscle_torso_Diaphragma");
+		var texture = diaphragm.GetComponent<diafragma>().Certo;
+		Assert.Same(texture, diaphragm.renderer.sharedMaterial.mainTexture);
+		Assert.All(GameObject.FindGameObjectsWithTag("respiratorio").Where(p => p != diaphragm), p => Assert.NotSame(texture, p.renderer.sharedMaterial.mainTexture));
+	}
+
+	[Fact]
 	public void MuscleAndSkeletonButtonsFirstSeeThroughTheFullyShownSkin()
 	{
 		Scene.Load(2);

@@ -190,7 +190,7 @@ namespace UnityEngine
 
 		bool copied;
 
-		/// <summary>The first read gives this renderer its own copy, as in Unity.</summary>
+		/// <summary>The first read after a set gives this renderer its own copy, as in Unity.</summary>
 		public Material material
 		{
 			get
@@ -202,7 +202,11 @@ namespace UnityEngine
 				copied = true;
 				return sharedMaterial;
 			}
-			set => sharedMaterial = value;
+			set
+			{
+				sharedMaterial = value;
+				copied = false;
+			}
 		}
 	}
 
