@@ -124,17 +124,20 @@ estados2 = GameObject.FindGameObjectsWithTag("arterial");
 estados3 = GameObject.FindGameObjectsWithTag("coracao");
 foreach (GameObject go1 in estados)
 {
+	go1.renderer.enabled=true;
 	go1.renderer.material = xrayven;
 	go1.collider.enabled=false;
 }	
 foreach (GameObject go2 in estados2)
 {
+	go2.renderer.enabled=true;
 	go2.renderer.material = xrayart;
 	go2.collider.enabled=false;
 }	
 foreach (GameObject go3 in estados3)
 {
-	go3.renderer.material = xrayart;
+	go3.renderer.enabled=true;
+	go3.renderer.material = xray;
 	go3.collider.enabled=false;
 }
 			if((string) searchV2.realtag =="venoso")searchV2.target.renderer.material = VenousMaterial;

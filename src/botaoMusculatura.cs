@@ -200,8 +200,8 @@ public class botaoMusculatura : MonoBehaviour
 			int num14;
 			for (num14 = array7.Length; num13 < num14; num13++)
 			{
-				// renderer.enabled is left as it was, so a layer hidden before the search stays
-				// hidden, now with the x-ray material.
+				// A layer hidden before the search is shown again, see-through.
+				array7[num13].renderer.enabled = true;
 				array7[num13].renderer.material = xray;
 				array7[num13].collider.enabled = false;
 			}
@@ -210,6 +210,7 @@ public class botaoMusculatura : MonoBehaviour
 			int num16;
 			for (num16 = array8.Length; num15 < num16; num15++)
 			{
+				array8[num15].renderer.enabled = true;
 				array8[num15].renderer.material = xray;
 				array8[num15].collider.enabled = false;
 			}
@@ -218,6 +219,7 @@ public class botaoMusculatura : MonoBehaviour
 			int num18;
 			for (num18 = array9.Length; num17 < num18; num17++)
 			{
+				array9[num17].renderer.enabled = true;
 				array9[num17].renderer.material = xray;
 				array9[num17].collider.enabled = false;
 			}

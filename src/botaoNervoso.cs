@@ -270,8 +270,8 @@ public class botaoNervoso : MonoBehaviour
 			int num32;
 			for (num32 = array16.Length; num31 < num32; num31++)
 			{
-				// renderer.enabled is left as it was, so groups hidden before the search stay
-				// hidden.
+				// Groups hidden before the search are shown again, see-through.
+				array16[num31].renderer.enabled = true;
 				array16[num31].renderer.material = xray;
 				array16[num31].collider.enabled = false;
 			}
@@ -280,6 +280,7 @@ public class botaoNervoso : MonoBehaviour
 			int num34;
 			for (num34 = array17.Length; num33 < num34; num33++)
 			{
+				array17[num33].renderer.enabled = true;
 				array17[num33].renderer.material = xray;
 				array17[num33].collider.enabled = false;
 			}
@@ -288,6 +289,7 @@ public class botaoNervoso : MonoBehaviour
 			int num36;
 			for (num36 = array18.Length; num35 < num36; num35++)
 			{
+				array18[num35].renderer.enabled = true;
 				array18[num35].renderer.material = xray;
 				array18[num35].collider.enabled = false;
 			}
@@ -296,6 +298,7 @@ public class botaoNervoso : MonoBehaviour
 			int num38;
 			for (num38 = array19.Length; num37 < num38; num37++)
 			{
+				array19[num37].renderer.enabled = true;
 				array19[num37].renderer.material = xray;
 				array19[num37].collider.enabled = false;
 			}
@@ -304,6 +307,7 @@ public class botaoNervoso : MonoBehaviour
 			int num40;
 			for (num40 = array20.Length; num39 < num40; num39++)
 			{
+				array20[num39].renderer.enabled = true;
 				array20[num39].renderer.material = xray;
 				array20[num39].collider.enabled = false;
 			}

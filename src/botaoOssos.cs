@@ -282,6 +282,7 @@ public class botaoOssos : MonoBehaviour
 
 			for (int n = 0; n < array8.Length; n++)
 			{
+				array8[n].GetComponent<Renderer>().enabled = true;
 				array8[n].GetComponent<Renderer>().material = this.xray;
 				array8[n].GetComponent<Collider>().enabled = false;
 			}
@@ -290,6 +291,7 @@ public class botaoOssos : MonoBehaviour
 
 			for (int n = 0; n < array9.Length; n++)
 			{
+				array9[n].GetComponent<Renderer>().enabled = true;
 				array9[n].GetComponent<Renderer>().material = this.xray;
 				array9[n].GetComponent<Collider>().enabled = false;
 			}
@@ -298,6 +300,7 @@ public class botaoOssos : MonoBehaviour
 
 			for (int n = 0; n < array10.Length; n++)
 			{
+				array10[n].GetComponent<Renderer>().enabled = true;
 				array10[n].GetComponent<Renderer>().material = this.xray;
 				array10[n].GetComponent<Collider>().enabled = false;
 			}

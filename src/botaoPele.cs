@@ -201,11 +201,12 @@ public class botaoPele : MonoBehaviour
 
 		if (flag14)
 		{
-			// Only materials change here. Renderers keep whatever enabled state they had.
+			// Hidden parts are shown again, see-through.
 			GameObject[] array13 = this.estados;
 
 			for (int m = 0; m < array13.Length; m++)
 			{
+				array13[m].GetComponent<Renderer>().enabled = true;
 				array13[m].GetComponent<Renderer>().material = this.xray;
 			}
 
@@ -215,6 +216,7 @@ public class botaoPele : MonoBehaviour
 
 			while (num14 < length4)
 			{
+				array11[num14].GetComponent<Renderer>().enabled = true;
 				array11[num14].GetComponent<Renderer>().material = this.xray;
 				num14++;
 			}
@@ -223,6 +225,7 @@ public class botaoPele : MonoBehaviour
 
 			for (int num15 = 0; num15 < array12.Length; num15++)
 			{
+				array12[num15].GetComponent<Renderer>().enabled = true;
 				array12[num15].GetComponent<Renderer>().material = this.xray;
 			}
 

@@ -185,6 +185,7 @@ public class botaoReprodutor : MonoBehaviour
 			while (index < total)
 			{
 				GameObject parte = lista[index];
+				parte.active = true;
 				parte.renderer.material = xray;
 				UnityEngine.Object.Destroy(parte.collider);
 				index++;
@@ -195,6 +196,7 @@ public class botaoReprodutor : MonoBehaviour
 			while (index2 < total2)
 			{
 				GameObject parte2 = lista2[index2];
+				parte2.active = true;
 				parte2.renderer.material = xray;
 				UnityEngine.Object.Destroy(parte2.collider);
 				index2++;
@@ -205,6 +207,7 @@ public class botaoReprodutor : MonoBehaviour
 			while (index3 < total3)
 			{
 				GameObject parte3 = lista3[index3];
+				parte3.active = true;
 				parte3.renderer.material = xray;
 				UnityEngine.Object.Destroy(parte3.collider);
 				index3++;
@@ -227,6 +230,7 @@ public class botaoReprodutor : MonoBehaviour
 			// myVariable = 0 shows the hide button next, matching the x-ray state that was just
 			// applied.
 			myVariable = 0;
+			reprodutor = 1;
 		}
 		if (search == 2)
 		{
@@ -264,6 +268,7 @@ public class botaoReprodutor : MonoBehaviour
 			// Search mode 2 sets x-ray on all parts but makes the next button the solid one, so a
 			// single click restores every part.
 			myVariable = 1;
+			reprodutor = 1;
 		}
 	}
 

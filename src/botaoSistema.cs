@@ -81,6 +81,7 @@ foreach (GameObject go in estados)
 estados = GameObject.FindGameObjectsWithTag(tagSistema);
 foreach (GameObject go in estados)
 {
+	go.renderer.enabled=true;
 	go.renderer.material = xray;
 	go.collider.enabled=false;
 }

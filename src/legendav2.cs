@@ -20,7 +20,7 @@ public class legendav2 : MonoBehaviour {
 			Screen.height - Input.mousePosition.y - 70, 20, 22),"<");
 		
 	 	GUI.TextArea(new Rect (
-			Input.mousePosition.x + 10*onScreenControl.ScaleY, 
+			Input.mousePosition.x + 10*onScreenControl.ScaleX, 
 			Screen.height - Input.mousePosition.y - 72, 210, 22),legenda2);
 	}
 		

@@ -64,10 +64,10 @@ public class searchV2 : MonoBehaviour {
 			{
 				// The previous selection is located by its "select" tag rather than through the
 				// stored reference. This relies on exactly one object carrying that tag. If none
-				// does, FindWithTag returns null and the next line throws.
+				// does, as when the part has since been hidden, the stored reference is used.
 				if (oldtarget != null)
 				{
-					oldtarget = GameObject.FindWithTag("select");
+					oldtarget = GameObject.FindWithTag("select") ?? oldtarget;
 					// Gives the previous part back the tag it had before it was selected. This
 					// must happen before the new target is tagged, or the new target would be
 					// found here and have its own tag overwritten.
@@ -863,9 +863,7 @@ public class searchV2 : MonoBehaviour {
 					if(target1=="fibula") 			target2 = "horse/esqueleto/objHorse_Skel_Fibula_R";
 					if(target1=="pelvis") 			target2 = "horse/esqueleto/objHorse_Skel_Hip_Bone_R";
 					if(target1=="hyoid bone") 			target2 = "horse/esqueleto/objHorse_Skel_Hyoid_bone";
-					// The key has a trailing space, so the search text needs that space too for
-					// this entry to match.
-					if(target1=="metacarpal II ") 			target2 = "horse/esqueleto/objHorse_Skel_Metacarpal_bone_II_R";
+					if(target1=="metacarpal II") 			target2 = "horse/esqueleto/objHorse_Skel_Metacarpal_bone_II_R";
 					if(target1=="metacarpal III") 			target2 = "horse/esqueleto/objHorse_Skel_Metacarpal_bone_III_R";
 					if(target1=="metacarpal IV") 			target2 = "horse/esqueleto/objHorse_Skel_Metacarpal_bone_IV_R";
 					if(target1=="patella") 			target2 = "horse/esqueleto/objHorse_Skel_Patella_R";
@@ -1186,7 +1184,7 @@ public class searchV2 : MonoBehaviour {
 					if(target1=="1st. incisor sup.")			target2 = "horse/dentes/objHorse_Skull_Tooth_I1_R2";
 					if(target1=="2nd. incisor inf.")			target2 = "horse/dentes/objHorse_Skull_Tooth_I2_R";
 					if(target1=="2nd. incisor sup.")			target2 = "horse/dentes/objHorse_Skull_Tooth_I2_R2";
-					if(target1=="3rd incisor inf.")			target2 = "horse/dentes/objHorse_Skull_Tooth_I3_R";
+					if(target1=="3rd. incisor inf.")			target2 = "horse/dentes/objHorse_Skull_Tooth_I3_R";
 					if(target1=="3rd. incisor sup.")			target2 = "horse/dentes/objHorse_Skull_Tooth_I3_R2";
 					if(target1=="1st. molar inf.")				target2 = "horse/dentes/objHorse_Skull_Tooth_M1_R";
 					if(target1=="1st. molar sup.")				target2 = "horse/dentes/objHorse_Skull_Tooth_M1_R2";
@@ -1599,9 +1597,10 @@ public class searchV2 : MonoBehaviour {
 				
 				
 				// Uses the path of the last matched key, or the previous search's path if nothing
-				// matched. If the object is missing or inactive, Find returns null and every line
-				// below throws.
+				// matched. If the object is missing or inactive, Find returns null and the request
+				// ends here.
 				target = GameObject.Find(target2);
+				if (target == null) { search = 0; return; }
 				print(target);
 				
 				// Forces the part to be visible and clickable even when its body system had it

@@ -56,7 +56,7 @@ public class SearchTest
 		system.GetField("search").SetValue(null, 1);
 		Scene.Run("frames 1");
 		Assert.Equal("solid", Scene.State(parts[0]));
-		Assert.StartsWith("xray", parts[1].renderer.sharedMaterial.name);
+		Assert.Equal("xray", Scene.State(parts[1]));
 		system.GetField("search").SetValue(null, 2);
 		Scene.Run("frames 1");
 		Assert.Equal(hidden, Scene.State(parts[1]));
@@ -68,6 +68,21 @@ public class SearchTest
 		Scene.Load(2);
 		Search("testiculo");
 		Assert.Equal("select", Scene.Part("horse/male/urogenital-masc-r/testiculo").tag);
+	}
+
+	[Fact]
+	public void HiddenPartsNeitherKeepTheTagNorRepeatTheSearch()
+	{
+		Scene.Load(2);
+		var testicle = Scene.Part("horse/male/urogenital-masc-r/testiculo");
+		Search("testiculo");
+		Scene.Click("Reprodutor");
+		Search("femur");
+		Assert.Equal("select", Scene.Part("horse/esqueleto/objHorse_Skel_Femur_Bone_R").tag);
+		Assert.Equal("testiculos", testicle.tag);
+		Scene.Click("Reprodutor");
+		Search("testiculo");
+		Assert.Equal(0, searchV2.search);
 	}
 
 	[Fact]

@@ -29,23 +29,28 @@ public class SystemsTest
 		Assert.Equal(states, string.Join(" ", seen));
 	}
 
-	[Fact]
-	public void HiddenReproductivePartsComeBackAfterASearch()
+	/// <summary>A search shows hidden parts see-through; the next press hides them, the one after shows them.</summary>
+	[Theory]
+	[InlineData("Reproductive", "estranho", 3)]
+	[InlineData("Skeleton", "osso", 4)]
+	public void HiddenPartsComeBackSeeThroughAfterASearch(string label, string tag, int pressesToHide)
 	{
 		Scene.Load(2);
-		var part = GameObject.FindWithTag("estranho");
-		for (int i = 0; i < 3; i++)
+		var part = GameObject.FindWithTag(tag);
+		for (int i = 0; i < pressesToHide; i++)
 		{
-			Scene.Click("Reproductive");
+			Scene.Click(label);
 			Scene.Run("frames 5");
 		}
 		Assert.Equal("hidden", Scene.State(part));
 		Scene.Run("click 660 25", "type femur");
 		Scene.Click("femur");
 		Scene.Run("frames 5");
-		Scene.Click("Reproductive");
+		Assert.Equal("xray", Scene.State(part));
+		Scene.Click(label);
 		Scene.Run("frames 5");
-		Scene.Click("Reproductive");
+		Assert.Equal("hidden", Scene.State(part));
+		Scene.Click(label);
 		Scene.Run("frames 5");
 		Assert.Equal("solid", Scene.State(part));
 	}
