@@ -1,5 +1,4 @@
 using System;
-using Boo.Lang.Runtime;
 using UnityEngine;
 
 [Serializable]
@@ -35,7 +34,7 @@ public class MouseOrbitPanV2 : MonoBehaviour
 	{
 		// Seeds angles from the transform only when pan.bv is "0"; otherwise the shared values
 		// carry over.
-		if(RuntimeServices.EqualityOperator(pan.bv, "0"))
+		if(pan.bv == "0")
 		{
 			Vector3 angles = transform.eulerAngles;
 			x = angles.y;
@@ -58,7 +57,7 @@ public class MouseOrbitPanV2 : MonoBehaviour
 		Vector3 position = target ? rotation * new Vector3(0F, 0F, -distance) + target.position : Vector3.zero;
 		if(target)
 		{
-			if(RuntimeServices.EqualityOperator(pan.bv, "0") && Input.GetMouseButton(0) && RuntimeServices.EqualityOperator(botaoRemoveTudo.SubtitlesVisible, 1))
+			if(pan.bv == "0" && Input.GetMouseButton(0) && botaoRemoveTudo.SubtitlesVisible == 1)
 			{
 				x = x + (Input.GetAxis("Mouse X") * xSpeed) * distance * 0.02F;
 				y = y - ((Input.GetAxis("Mouse Y") * ySpeed) * 0.02F);
@@ -113,11 +112,11 @@ public class MouseOrbitPanV2 : MonoBehaviour
 			y = y - 1;
 		}
 		// Spin state 1 turns 3 degrees per second; state 2 turns 8.
-		if(RuntimeServices.EqualityOperator(rotate.ButtonState, 1))
+		if(rotate.ButtonState == 1)
 		{
 			x = x - 3 * Time.deltaTime;
 		}
-		if(RuntimeServices.EqualityOperator(rotate.ButtonState, 2))
+		if(rotate.ButtonState == 2)
 		{
 			x = x - 8 * Time.deltaTime;
 		}

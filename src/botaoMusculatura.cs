@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using Boo.Lang.Runtime;
 using System.Collections;
 using UnityScript.Lang;
 
@@ -82,7 +81,7 @@ public class botaoMusculatura : MonoBehaviour
 		{
 			// All seven buttons share one rect, and only the one matching btnMuscles is drawn. Its
 			// prefix holds btnMuscles - 1 colons.
-			if (btnMuscles == 7 && GUI.Button(new Rect(10 * onScreenControl.ScaleX, 102 * onScreenControl.ScaleY, 110 * onScreenControl.ScaleX, 50 * onScreenControl.ScaleY), RuntimeServices.op_Addition(":::::: ", rotulo)))
+			if (btnMuscles == 7 && GUI.Button(new Rect(10 * onScreenControl.ScaleX, 102 * onScreenControl.ScaleY, 110 * onScreenControl.ScaleX, 50 * onScreenControl.ScaleY), ":::::: " + rotulo))
 			{
 				// While botaoPele.btnPele is 2, the click only raises botaoPele.search and the
 				// state stays at 7.
@@ -111,7 +110,7 @@ public class botaoMusculatura : MonoBehaviour
 					btnMuscles = 6;
 				}
 			}
-			if (btnMuscles == 6 && GUI.Button(new Rect(10 * onScreenControl.ScaleX, 102 * onScreenControl.ScaleY, 110 * onScreenControl.ScaleX, 50 * onScreenControl.ScaleY), RuntimeServices.op_Addition("::::: ", rotulo)))
+			if (btnMuscles == 6 && GUI.Button(new Rect(10 * onScreenControl.ScaleX, 102 * onScreenControl.ScaleY, 110 * onScreenControl.ScaleX, 50 * onScreenControl.ScaleY), "::::: " + rotulo))
 			{
 				estados = GameObject.FindGameObjectsWithTag("musculo1");
 				estados2 = GameObject.FindGameObjectsWithTag("musculo2");
@@ -127,7 +126,7 @@ public class botaoMusculatura : MonoBehaviour
 					btnMuscles = 5;
 				}
 			}
-			if (btnMuscles == 5 && GUI.Button(new Rect(10 * onScreenControl.ScaleX, 102 * onScreenControl.ScaleY, 110 * onScreenControl.ScaleX, 50 * onScreenControl.ScaleY), RuntimeServices.op_Addition(":::: ", rotulo)))
+			if (btnMuscles == 5 && GUI.Button(new Rect(10 * onScreenControl.ScaleX, 102 * onScreenControl.ScaleY, 110 * onScreenControl.ScaleX, 50 * onScreenControl.ScaleY), ":::: " + rotulo))
 			{
 				estados = GameObject.FindGameObjectsWithTag("musculo1");
 				estados2 = GameObject.FindGameObjectsWithTag("musculo2");
@@ -142,7 +141,7 @@ public class botaoMusculatura : MonoBehaviour
 				}
 				btnMuscles = 4;
 			}
-			if (btnMuscles == 4 && GUI.Button(new Rect(10 * onScreenControl.ScaleX, 102 * onScreenControl.ScaleY, 110 * onScreenControl.ScaleX, 50 * onScreenControl.ScaleY), RuntimeServices.op_Addition("::: ", rotulo)))
+			if (btnMuscles == 4 && GUI.Button(new Rect(10 * onScreenControl.ScaleX, 102 * onScreenControl.ScaleY, 110 * onScreenControl.ScaleX, 50 * onScreenControl.ScaleY), "::: " + rotulo))
 			{
 				estados = GameObject.FindGameObjectsWithTag("musculo1");
 				estados2 = GameObject.FindGameObjectsWithTag("musculo2");
@@ -156,7 +155,7 @@ public class botaoMusculatura : MonoBehaviour
 				}
 				btnMuscles = 3;
 			}
-			if (btnMuscles == 3 && GUI.Button(new Rect(10 * onScreenControl.ScaleX, 102 * onScreenControl.ScaleY, 110 * onScreenControl.ScaleX, 50 * onScreenControl.ScaleY), RuntimeServices.op_Addition(":: ", rotulo)))
+			if (btnMuscles == 3 && GUI.Button(new Rect(10 * onScreenControl.ScaleX, 102 * onScreenControl.ScaleY, 110 * onScreenControl.ScaleX, 50 * onScreenControl.ScaleY), ":: " + rotulo))
 			{
 				estados = GameObject.FindGameObjectsWithTag("musculo1");
 				estados2 = GameObject.FindGameObjectsWithTag("musculo2");
@@ -171,7 +170,7 @@ public class botaoMusculatura : MonoBehaviour
 				}
 				btnMuscles = 2;
 			}
-			if (btnMuscles == 2 && GUI.Button(new Rect(10 * onScreenControl.ScaleX, 102 * onScreenControl.ScaleY, 110 * onScreenControl.ScaleX, 50 * onScreenControl.ScaleY), RuntimeServices.op_Addition(" : ", rotulo)))
+			if (btnMuscles == 2 && GUI.Button(new Rect(10 * onScreenControl.ScaleX, 102 * onScreenControl.ScaleY, 110 * onScreenControl.ScaleX, 50 * onScreenControl.ScaleY), " : " + rotulo))
 			{
 				estados = GameObject.FindGameObjectsWithTag("musculo1");
 				estados2 = GameObject.FindGameObjectsWithTag("musculo2");
@@ -185,7 +184,7 @@ public class botaoMusculatura : MonoBehaviour
 				}
 				btnMuscles = 1;
 			}
-			if (btnMuscles == 1 && GUI.Button(new Rect(10 * onScreenControl.ScaleX, 102 * onScreenControl.ScaleY, 110 * onScreenControl.ScaleX, 50 * onScreenControl.ScaleY), RuntimeServices.op_Addition("   ", rotulo)))
+			if (btnMuscles == 1 && GUI.Button(new Rect(10 * onScreenControl.ScaleX, 102 * onScreenControl.ScaleY, 110 * onScreenControl.ScaleX, 50 * onScreenControl.ScaleY), "   " + rotulo))
 			{
 				StartCoroutine_Auto(Muscles());
 			}
@@ -223,7 +222,7 @@ public class botaoMusculatura : MonoBehaviour
 				array9[num17].renderer.material = xray;
 				array9[num17].collider.enabled = false;
 			}
-			if (RuntimeServices.EqualityOperator(searchV2.realtag, "musculo1") || RuntimeServices.EqualityOperator(searchV2.realtag, "musculo2") || RuntimeServices.EqualityOperator(searchV2.realtag, "musculo3"))
+			if ((string) searchV2.realtag == "musculo1" || (string) searchV2.realtag == "musculo2" || (string) searchV2.realtag == "musculo3")
 			{
 				searchV2.target.renderer.material = MuscleMaterial;
 			}

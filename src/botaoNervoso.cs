@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using Boo.Lang.Runtime;
 using UnityScript.Lang;
 
 /// <summary>
@@ -95,7 +94,7 @@ public class botaoNervoso : MonoBehaviour
 		if (onScreenControl.showControls == 1)
 		{
 			// The prefix loses one colon per state: 3 ":::", 2 "::", 0 " : ", 1 blank.
-			if (btnNervoso == 0 && GUI.Button(new Rect(10 * onScreenControl.ScaleX, 340 * onScreenControl.ScaleY, 110 * onScreenControl.ScaleX, 50 * onScreenControl.ScaleY), RuntimeServices.op_Addition(" : ", rotulo)))
+			if (btnNervoso == 0 && GUI.Button(new Rect(10 * onScreenControl.ScaleX, 340 * onScreenControl.ScaleY, 110 * onScreenControl.ScaleX, 50 * onScreenControl.ScaleY), " : " + rotulo))
 			{
 				// All five tags are queried again because state 1 reuses these arrays without
 				// querying.
@@ -148,7 +147,7 @@ public class botaoNervoso : MonoBehaviour
 				}
 				btnNervoso = 1;
 			}
-			if (btnNervoso == 1 && GUI.Button(new Rect(10 * onScreenControl.ScaleX, 340 * onScreenControl.ScaleY, 110 * onScreenControl.ScaleX, 50 * onScreenControl.ScaleY), RuntimeServices.op_Addition("   ", rotulo)))
+			if (btnNervoso == 1 && GUI.Button(new Rect(10 * onScreenControl.ScaleX, 340 * onScreenControl.ScaleY, 110 * onScreenControl.ScaleX, 50 * onScreenControl.ScaleY), "   " + rotulo))
 			{
 				// Uses the arrays filled by state 0 or by search 2, the only ways into state 1.
 				// Objects activated since then are not restored.
@@ -201,7 +200,7 @@ public class botaoNervoso : MonoBehaviour
 				}
 				btnNervoso = 3;
 			}
-			if (btnNervoso == 3 && GUI.Button(new Rect(10 * onScreenControl.ScaleX, 340 * onScreenControl.ScaleY, 110 * onScreenControl.ScaleX, 50 * onScreenControl.ScaleY), RuntimeServices.op_Addition("::: ", rotulo)))
+			if (btnNervoso == 3 && GUI.Button(new Rect(10 * onScreenControl.ScaleX, 340 * onScreenControl.ScaleY, 110 * onScreenControl.ScaleX, 50 * onScreenControl.ScaleY), "::: " + rotulo))
 			{
 				// Only cerebro is queried here; the other arrays are refilled at state 2.
 				estados = GameObject.FindGameObjectsWithTag("cerebro");
@@ -217,7 +216,7 @@ public class botaoNervoso : MonoBehaviour
 				}
 				btnNervoso = 2;
 			}
-			if (btnNervoso == 2 && GUI.Button(new Rect(10 * onScreenControl.ScaleX, 340 * onScreenControl.ScaleY, 110 * onScreenControl.ScaleX, 50 * onScreenControl.ScaleY), RuntimeServices.op_Addition(":: ", rotulo)))
+			if (btnNervoso == 2 && GUI.Button(new Rect(10 * onScreenControl.ScaleX, 340 * onScreenControl.ScaleY, 110 * onScreenControl.ScaleX, 50 * onScreenControl.ScaleY), ":: " + rotulo))
 			{
 				estados1 = GameObject.FindGameObjectsWithTag("cerebro2");
 				estados2 = GameObject.FindGameObjectsWithTag("cerebelo");
@@ -313,23 +312,23 @@ public class botaoNervoso : MonoBehaviour
 			}
 			// Only the searched object gets its group material back. If realtag matches none of
 			// the five tags, nothing is highlighted.
-			if (RuntimeServices.EqualityOperator(searchV2.realtag, "cerebro"))
+			if ((string) searchV2.realtag == "cerebro")
 			{
 				searchV2.target.renderer.material = BrainMaterial;
 			}
-			if (RuntimeServices.EqualityOperator(searchV2.realtag, "cerebro2"))
+			if ((string) searchV2.realtag == "cerebro2")
 			{
 				searchV2.target.renderer.material = BrainSecondaryMaterial;
 			}
-			if (RuntimeServices.EqualityOperator(searchV2.realtag, "cerebelo"))
+			if ((string) searchV2.realtag == "cerebelo")
 			{
 				searchV2.target.renderer.material = CerebellumMaterial;
 			}
-			if (RuntimeServices.EqualityOperator(searchV2.realtag, "olho"))
+			if ((string) searchV2.realtag == "olho")
 			{
 				searchV2.target.renderer.material = EyeMaterial;
 			}
-			if (RuntimeServices.EqualityOperator(searchV2.realtag, "nervo"))
+			if ((string) searchV2.realtag == "nervo")
 			{
 				searchV2.target.renderer.material = NerveMaterial;
 			}

@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using Boo.Lang.Runtime;
 using UnityEngine;
 
 /// <summary>
@@ -73,46 +72,46 @@ public class botaoOssos : MonoBehaviour
 	{
 		GUI.skin = this.myskin;
 		// A language code other than br, us or sp leaves rotulo as it was.
-		bool flag = RuntimeServices.EqualityOperator(idioma.LanguageCode, "br");
+		bool flag = idioma.LanguageCode == "br";
 
 		if (flag)
 		{
 			this.rotulo = this.rotulobr;
 		}
 
-		bool flag2 = RuntimeServices.EqualityOperator(idioma.LanguageCode, "us");
+		bool flag2 = idioma.LanguageCode == "us";
 
 		if (flag2)
 		{
 			this.rotulo = this.rotuloen;
 		}
 
-		bool flag3 = RuntimeServices.EqualityOperator(idioma.LanguageCode, "sp");
+		bool flag3 = idioma.LanguageCode == "sp";
 
 		if (flag3)
 		{
 			this.rotulo = this.rotulosp;
 		}
 
-		bool flag4 = RuntimeServices.EqualityOperator(botaoOssos.aguarde, 1);
+		bool flag4 = botaoOssos.aguarde == 1;
 
 		if (flag4)
 		{
 			GUI.TextArea(new Rect(((float) Screen.width) * 0.5f + 10f, ((float) Screen.height) * 0.5f - 5f, 150f, 22f), "Aguarde | Wait");
 		}
 
-		bool flag5 = RuntimeServices.EqualityOperator(onScreenControl.showControls, 1);
+		bool flag5 = onScreenControl.showControls == 1;
 
 		if (flag5)
 		{
 			// These blocks run one after another in the same pass. A click that moves ossos
 			// forward lets the next block draw the new state's button at once. The step from 4 to
 			// 0 does not, because the 0 block has already run.
-			bool flag6 = RuntimeServices.EqualityOperator(botaoOssos.ossos, 0);
+			bool flag6 = botaoOssos.ossos == 0;
 
 			if (flag6)
 			{
-				bool flag7 = GUI.Button(new Rect(10f * onScreenControl.ScaleX, 161f * onScreenControl.ScaleY, 110f * onScreenControl.ScaleX, 50f * onScreenControl.ScaleY), RuntimeServices.op_Addition(" : ", this.rotulo));
+				bool flag7 = GUI.Button(new Rect(10f * onScreenControl.ScaleX, 161f * onScreenControl.ScaleY, 110f * onScreenControl.ScaleX, 50f * onScreenControl.ScaleY), " : " + this.rotulo);
 
 				if (flag7)
 				{
@@ -150,11 +149,11 @@ public class botaoOssos : MonoBehaviour
 				}
 			}
 
-			bool flag9 = RuntimeServices.EqualityOperator(botaoOssos.ossos, 1);
+			bool flag9 = botaoOssos.ossos == 1;
 
 			if (flag9)
 			{
-				bool flag10 = GUI.Button(new Rect(10f * onScreenControl.ScaleX, 161f * onScreenControl.ScaleY, 110f * onScreenControl.ScaleX, 50f * onScreenControl.ScaleY), RuntimeServices.op_Addition("   ", this.rotulo));
+				bool flag10 = GUI.Button(new Rect(10f * onScreenControl.ScaleX, 161f * onScreenControl.ScaleY, 110f * onScreenControl.ScaleX, 50f * onScreenControl.ScaleY), "   " + this.rotulo);
 
 				if (flag10)
 				{
@@ -165,18 +164,18 @@ public class botaoOssos : MonoBehaviour
 				}
 			}
 
-			bool flag11 = RuntimeServices.EqualityOperator(botaoOssos.ossos, 2);
+			bool flag11 = botaoOssos.ossos == 2;
 
 			if (flag11)
 			{
-				bool flag12 = GUI.Button(new Rect(10f * onScreenControl.ScaleX, 161f * onScreenControl.ScaleY, 110f * onScreenControl.ScaleX, 50f * onScreenControl.ScaleY), RuntimeServices.op_Addition(":::: ", this.rotulo));
+				bool flag12 = GUI.Button(new Rect(10f * onScreenControl.ScaleX, 161f * onScreenControl.ScaleY, 110f * onScreenControl.ScaleX, 50f * onScreenControl.ScaleY), ":::: " + this.rotulo);
 
 				if (flag12)
 				{
 					this.estados2 = GameObject.FindGameObjectsWithTag("cartilagem");
 					// With the skin fully shown, this click sends the skin and muscle search
 					// commands and leaves cartilage unchanged. ossos still moves to 3.
-					bool flag13 = RuntimeServices.EqualityOperator(botaoPele.btnPele, 2);
+					bool flag13 = botaoPele.btnPele == 2;
 
 					if (flag13)
 					{
@@ -204,11 +203,11 @@ public class botaoOssos : MonoBehaviour
 				}
 			}
 
-			bool flag14 = RuntimeServices.EqualityOperator(botaoOssos.ossos, 3);
+			bool flag14 = botaoOssos.ossos == 3;
 
 			if (flag14)
 			{
-				bool flag15 = GUI.Button(new Rect(10f * onScreenControl.ScaleX, 161f * onScreenControl.ScaleY, 110f * onScreenControl.ScaleX, 50f * onScreenControl.ScaleY), RuntimeServices.op_Addition("::: ", this.rotulo));
+				bool flag15 = GUI.Button(new Rect(10f * onScreenControl.ScaleX, 161f * onScreenControl.ScaleY, 110f * onScreenControl.ScaleX, 50f * onScreenControl.ScaleY), "::: " + this.rotulo);
 
 				if (flag15)
 				{
@@ -237,11 +236,11 @@ public class botaoOssos : MonoBehaviour
 				}
 			}
 
-			bool flag16 = RuntimeServices.EqualityOperator(botaoOssos.ossos, 4);
+			bool flag16 = botaoOssos.ossos == 4;
 
 			if (flag16)
 			{
-				bool flag17 = GUI.Button(new Rect(10f * onScreenControl.ScaleX, 161f * onScreenControl.ScaleY, 110f * onScreenControl.ScaleX, 50f * onScreenControl.ScaleY), RuntimeServices.op_Addition(":: ", this.rotulo));
+				bool flag17 = GUI.Button(new Rect(10f * onScreenControl.ScaleX, 161f * onScreenControl.ScaleY, 110f * onScreenControl.ScaleX, 50f * onScreenControl.ScaleY), ":: " + this.rotulo);
 
 				if (flag17)
 				{
@@ -270,7 +269,7 @@ public class botaoOssos : MonoBehaviour
 			}
 		}
 
-		bool flag20 = RuntimeServices.EqualityOperator(botaoOssos.search, 1);
+		bool flag20 = botaoOssos.search == 1;
 
 		if (flag20)
 		{
@@ -308,17 +307,17 @@ public class botaoOssos : MonoBehaviour
 			// This must come after the loops so the target gets its own material back last. If
 			// realtag matches none of the three tags, the target stays see-through. Its collider
 			// is never re-enabled here.
-			if (RuntimeServices.EqualityOperator(searchV2.realtag, "osso"))
+			if ((string) searchV2.realtag == "osso")
 			{
 				searchV2.target.GetComponent<Renderer>().material = this.BoneMaterial;
 			}
 
-			if (RuntimeServices.EqualityOperator(searchV2.realtag, "cartilagem"))
+			if ((string) searchV2.realtag == "cartilagem")
 			{
 				searchV2.target.GetComponent<Renderer>().material = this.CartilageMaterial;
 			}
 
-			if (RuntimeServices.EqualityOperator(searchV2.realtag, "dentes"))
+			if ((string) searchV2.realtag == "dentes")
 			{
 				searchV2.target.GetComponent<Renderer>().material = this.ToothMaterial;
 			}
@@ -328,7 +327,7 @@ public class botaoOssos : MonoBehaviour
 			botaoOssos.ossos = 0;
 		}
 
-		bool flag22 = RuntimeServices.EqualityOperator(botaoOssos.search, 2);
+		bool flag22 = botaoOssos.search == 2;
 
 		if (flag22)
 		{

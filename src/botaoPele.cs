@@ -1,5 +1,4 @@
 using System;
-using Boo.Lang.Runtime;
 using UnityEngine;
 
 /// <summary>
@@ -58,7 +57,7 @@ public class botaoPele : MonoBehaviour
 	{
 		GUI.skin = this.myskin;
 		// tooltip2 is set only for br and us. With sp it keeps its previous text.
-		bool flag = RuntimeServices.EqualityOperator(idioma.LanguageCode, "br");
+		bool flag = idioma.LanguageCode == "br";
 
 		if (flag)
 		{
@@ -66,7 +65,7 @@ public class botaoPele : MonoBehaviour
 			this.tooltip2 = this.tooltip2br;
 		}
 
-		bool flag2 = RuntimeServices.EqualityOperator(idioma.LanguageCode, "us");
+		bool flag2 = idioma.LanguageCode == "us";
 
 		if (flag2)
 		{
@@ -74,22 +73,22 @@ public class botaoPele : MonoBehaviour
 			this.tooltip2 = this.tooltip2us;
 		}
 
-		bool flag3 = RuntimeServices.EqualityOperator(idioma.LanguageCode, "sp");
+		bool flag3 = idioma.LanguageCode == "sp";
 
 		if (flag3)
 		{
 			this.rotulo = this.rotulosp;
 		}
 
-		bool flag4 = RuntimeServices.EqualityOperator(onScreenControl.showControls, 1);
+		bool flag4 = onScreenControl.showControls == 1;
 
 		if (flag4)
 		{
-			bool flag5 = RuntimeServices.EqualityOperator(botaoPele.btnPele, 0);
+			bool flag5 = botaoPele.btnPele == 0;
 
 			if (flag5)
 			{
-				bool flag6 = GUI.Button(new Rect(10f * onScreenControl.ScaleX, 43f * onScreenControl.ScaleY, 110f * onScreenControl.ScaleX, 50f * onScreenControl.ScaleY), RuntimeServices.op_Addition(" : ", this.rotulo));
+				bool flag6 = GUI.Button(new Rect(10f * onScreenControl.ScaleX, 43f * onScreenControl.ScaleY, 110f * onScreenControl.ScaleX, 50f * onScreenControl.ScaleY), " : " + this.rotulo);
 
 				if (flag6)
 				{
@@ -122,11 +121,11 @@ public class botaoPele : MonoBehaviour
 				}
 			}
 
-			bool flag10 = RuntimeServices.EqualityOperator(botaoPele.btnPele, 1);
+			bool flag10 = botaoPele.btnPele == 1;
 
 			if (flag10)
 			{
-				bool flag11 = GUI.Button(new Rect(10f * onScreenControl.ScaleX, 43f * onScreenControl.ScaleY, 110f * onScreenControl.ScaleX, 50f * onScreenControl.ScaleY), RuntimeServices.op_Addition("   ", this.rotulo));
+				bool flag11 = GUI.Button(new Rect(10f * onScreenControl.ScaleX, 43f * onScreenControl.ScaleY, 110f * onScreenControl.ScaleX, 50f * onScreenControl.ScaleY), "   " + this.rotulo);
 
 				if (flag11)
 				{
@@ -159,12 +158,12 @@ public class botaoPele : MonoBehaviour
 				}
 			}
 
-			bool flag12 = RuntimeServices.EqualityOperator(botaoPele.btnPele, 2);
+			bool flag12 = botaoPele.btnPele == 2;
 
 			if (flag12)
 			{
 				// Only this state's button carries a tooltip.
-				bool flag13 = GUI.Button(new Rect(10f * onScreenControl.ScaleX, 43f * onScreenControl.ScaleY, 110f * onScreenControl.ScaleX, 50f * onScreenControl.ScaleY), new GUIContent(RuntimeServices.op_Addition("::", this.rotulo), this.tooltip2));
+				bool flag13 = GUI.Button(new Rect(10f * onScreenControl.ScaleX, 43f * onScreenControl.ScaleY, 110f * onScreenControl.ScaleX, 50f * onScreenControl.ScaleY), new GUIContent("::" + this.rotulo, this.tooltip2));
 
 				if (flag13)
 				{
@@ -197,7 +196,7 @@ public class botaoPele : MonoBehaviour
 			}
 		}
 
-		bool flag14 = RuntimeServices.EqualityOperator(botaoPele.search, 1);
+		bool flag14 = botaoPele.search == 1;
 
 		if (flag14)
 		{
@@ -233,7 +232,7 @@ public class botaoPele : MonoBehaviour
 			botaoPele.search = 0;
 		}
 
-		bool flag15 = RuntimeServices.EqualityOperator(UnityEngine.GUI.tooltip, string.Empty);
+		bool flag15 = UnityEngine.GUI.tooltip == string.Empty;
 
 		if (!flag15)
 		{

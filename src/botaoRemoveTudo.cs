@@ -1,5 +1,4 @@
 using System;
-using Boo.Lang.Runtime;
 using UnityEngine;
 
 /// <summary>
@@ -33,7 +32,7 @@ public class botaoRemoveTudo : MonoBehaviour
 	public virtual void OnGUI()
 	{
 		GUI.skin = this.myskin;
-		bool flag = RuntimeServices.EqualityOperator(idioma.LanguageCode, "br");
+		bool flag = idioma.LanguageCode == "br";
 
 		if (flag)
 		{
@@ -42,7 +41,7 @@ public class botaoRemoveTudo : MonoBehaviour
 			this.rotation = "rotação";
 		}
 
-		bool flag2 = RuntimeServices.EqualityOperator(idioma.LanguageCode, "us");
+		bool flag2 = idioma.LanguageCode == "us";
 
 		if (flag2)
 		{
@@ -50,7 +49,7 @@ public class botaoRemoveTudo : MonoBehaviour
 			this.rotation = "rotation";
 		}
 
-		bool flag3 = RuntimeServices.EqualityOperator(botaoRemoveTudo.SubtitlesVisible, 1);
+		bool flag3 = botaoRemoveTudo.SubtitlesVisible == 1;
 
 		if (flag3)
 		{
@@ -63,7 +62,7 @@ public class botaoRemoveTudo : MonoBehaviour
 			}
 		}
 
-		bool flag5 = RuntimeServices.EqualityOperator(botaoRemoveTudo.SubtitlesVisible, 0);
+		bool flag5 = botaoRemoveTudo.SubtitlesVisible == 0;
 
 		if (flag5)
 		{
@@ -75,11 +74,11 @@ public class botaoRemoveTudo : MonoBehaviour
 			}
 		}
 
-		bool flag7 = RuntimeServices.EqualityOperator(onScreenControl.showControls, 1);
+		bool flag7 = onScreenControl.showControls == 1;
 
 		if (flag7)
 		{
-			bool flag8 = RuntimeServices.EqualityOperator(this.button, 0);
+			bool flag8 = this.button == 0;
 
 			if (flag8)
 			{
@@ -102,7 +101,7 @@ public class botaoRemoveTudo : MonoBehaviour
 				}
 			}
 
-			bool flag10 = RuntimeServices.EqualityOperator(this.button, 1);
+			bool flag10 = this.button == 1;
 
 			if (flag10)
 			{
