@@ -72,48 +72,34 @@ public class botaoOssos : MonoBehaviour
 	{
 		GUI.skin = this.myskin;
 		// A language code other than br, us or sp leaves rotulo as it was.
-		bool flag = idioma.LanguageCode == "br";
-
-		if (flag)
+		if (idioma.LanguageCode == "br")
 		{
 			this.rotulo = this.rotulobr;
 		}
 
-		bool flag2 = idioma.LanguageCode == "us";
-
-		if (flag2)
+		if (idioma.LanguageCode == "us")
 		{
 			this.rotulo = this.rotuloen;
 		}
 
-		bool flag3 = idioma.LanguageCode == "sp";
-
-		if (flag3)
+		if (idioma.LanguageCode == "sp")
 		{
 			this.rotulo = this.rotulosp;
 		}
 
-		bool flag4 = botaoOssos.aguarde == 1;
-
-		if (flag4)
+		if (botaoOssos.aguarde == 1)
 		{
 			GUI.TextArea(new Rect(((float) Screen.width) * 0.5f + 10f, ((float) Screen.height) * 0.5f - 5f, 150f, 22f), "Aguarde | Wait");
 		}
 
-		bool flag5 = onScreenControl.showControls == 1;
-
-		if (flag5)
+		if (onScreenControl.showControls == 1)
 		{
 			// These blocks run one after another in the same pass. A click that moves ossos
 			// forward lets the next block draw the new state's button at once. The step from 4 to
 			// 0 does not, because the 0 block has already run.
-			bool flag6 = botaoOssos.ossos == 0;
-
-			if (flag6)
+			if (botaoOssos.ossos == 0)
 			{
-				bool flag7 = GUI.Button(new Rect(10f * onScreenControl.ScaleX, 161f * onScreenControl.ScaleY, 110f * onScreenControl.ScaleX, 50f * onScreenControl.ScaleY), " : " + this.rotulo);
-
-				if (flag7)
+				if (GUI.Button(new Rect(10f * onScreenControl.ScaleX, 161f * onScreenControl.ScaleY, 110f * onScreenControl.ScaleX, 50f * onScreenControl.ScaleY), " : " + this.rotulo))
 				{
 					// The arrays are refetched here and in the search 2 handler. These are the
 					// only places that set ossos to 1, so Ossos() always restores the sets filled
@@ -149,13 +135,9 @@ public class botaoOssos : MonoBehaviour
 				}
 			}
 
-			bool flag9 = botaoOssos.ossos == 1;
-
-			if (flag9)
+			if (botaoOssos.ossos == 1)
 			{
-				bool flag10 = GUI.Button(new Rect(10f * onScreenControl.ScaleX, 161f * onScreenControl.ScaleY, 110f * onScreenControl.ScaleX, 50f * onScreenControl.ScaleY), "   " + this.rotulo);
-
-				if (flag10)
+				if (GUI.Button(new Rect(10f * onScreenControl.ScaleX, 161f * onScreenControl.ScaleY, 110f * onScreenControl.ScaleX, 50f * onScreenControl.ScaleY), "   " + this.rotulo))
 				{
 					// ossos becomes 2 at once, while the coroutine restores the parts over the
 					// following frames.
@@ -164,20 +146,14 @@ public class botaoOssos : MonoBehaviour
 				}
 			}
 
-			bool flag11 = botaoOssos.ossos == 2;
-
-			if (flag11)
+			if (botaoOssos.ossos == 2)
 			{
-				bool flag12 = GUI.Button(new Rect(10f * onScreenControl.ScaleX, 161f * onScreenControl.ScaleY, 110f * onScreenControl.ScaleX, 50f * onScreenControl.ScaleY), ":::: " + this.rotulo);
-
-				if (flag12)
+				if (GUI.Button(new Rect(10f * onScreenControl.ScaleX, 161f * onScreenControl.ScaleY, 110f * onScreenControl.ScaleX, 50f * onScreenControl.ScaleY), ":::: " + this.rotulo))
 				{
 					this.estados2 = GameObject.FindGameObjectsWithTag("cartilagem");
 					// With the skin fully shown, this click sends the skin and muscle search
 					// commands and leaves cartilage unchanged. ossos still moves to 3.
-					bool flag13 = botaoPele.btnPele == 2;
-
-					if (flag13)
+					if (botaoPele.btnPele == 2)
 					{
 						botaoPele.search = 1;
 						botaoMusculatura.search = 2;
@@ -203,13 +179,9 @@ public class botaoOssos : MonoBehaviour
 				}
 			}
 
-			bool flag14 = botaoOssos.ossos == 3;
-
-			if (flag14)
+			if (botaoOssos.ossos == 3)
 			{
-				bool flag15 = GUI.Button(new Rect(10f * onScreenControl.ScaleX, 161f * onScreenControl.ScaleY, 110f * onScreenControl.ScaleX, 50f * onScreenControl.ScaleY), "::: " + this.rotulo);
-
-				if (flag15)
+				if (GUI.Button(new Rect(10f * onScreenControl.ScaleX, 161f * onScreenControl.ScaleY, 110f * onScreenControl.ScaleX, 50f * onScreenControl.ScaleY), "::: " + this.rotulo))
 				{
 					this.estados = GameObject.FindGameObjectsWithTag("osso");
 					this.estados2 = GameObject.FindGameObjectsWithTag("cartilagem");
@@ -236,13 +208,9 @@ public class botaoOssos : MonoBehaviour
 				}
 			}
 
-			bool flag16 = botaoOssos.ossos == 4;
-
-			if (flag16)
+			if (botaoOssos.ossos == 4)
 			{
-				bool flag17 = GUI.Button(new Rect(10f * onScreenControl.ScaleX, 161f * onScreenControl.ScaleY, 110f * onScreenControl.ScaleX, 50f * onScreenControl.ScaleY), ":: " + this.rotulo);
-
-				if (flag17)
+				if (GUI.Button(new Rect(10f * onScreenControl.ScaleX, 161f * onScreenControl.ScaleY, 110f * onScreenControl.ScaleX, 50f * onScreenControl.ScaleY), ":: " + this.rotulo))
 				{
 					this.estados2 = GameObject.FindGameObjectsWithTag("cartilagem");
 					this.estados3 = GameObject.FindGameObjectsWithTag("dentes");
@@ -269,9 +237,7 @@ public class botaoOssos : MonoBehaviour
 			}
 		}
 
-		bool flag20 = botaoOssos.search == 1;
-
-		if (flag20)
+		if (botaoOssos.search == 1)
 		{
 			this.estados = GameObject.FindGameObjectsWithTag("osso");
 			this.estados2 = GameObject.FindGameObjectsWithTag("cartilagem");
@@ -327,9 +293,7 @@ public class botaoOssos : MonoBehaviour
 			botaoOssos.ossos = 0;
 		}
 
-		bool flag22 = botaoOssos.search == 2;
-
-		if (flag22)
+		if (botaoOssos.search == 2)
 		{
 			this.estados = GameObject.FindGameObjectsWithTag("osso");
 			this.estados2 = GameObject.FindGameObjectsWithTag("cartilagem");

@@ -57,40 +57,28 @@ public class botaoPele : MonoBehaviour
 	{
 		GUI.skin = this.myskin;
 		// tooltip2 is set only for br and us. With sp it keeps its previous text.
-		bool flag = idioma.LanguageCode == "br";
-
-		if (flag)
+		if (idioma.LanguageCode == "br")
 		{
 			this.rotulo = this.rotulobr;
 			this.tooltip2 = this.tooltip2br;
 		}
 
-		bool flag2 = idioma.LanguageCode == "us";
-
-		if (flag2)
+		if (idioma.LanguageCode == "us")
 		{
 			this.rotulo = this.rotuloen;
 			this.tooltip2 = this.tooltip2us;
 		}
 
-		bool flag3 = idioma.LanguageCode == "sp";
-
-		if (flag3)
+		if (idioma.LanguageCode == "sp")
 		{
 			this.rotulo = this.rotulosp;
 		}
 
-		bool flag4 = onScreenControl.showControls == 1;
-
-		if (flag4)
+		if (onScreenControl.showControls == 1)
 		{
-			bool flag5 = botaoPele.btnPele == 0;
-
-			if (flag5)
+			if (botaoPele.btnPele == 0)
 			{
-				bool flag6 = GUI.Button(new Rect(10f * onScreenControl.ScaleX, 43f * onScreenControl.ScaleY, 110f * onScreenControl.ScaleX, 50f * onScreenControl.ScaleY), " : " + this.rotulo);
-
-				if (flag6)
+				if (GUI.Button(new Rect(10f * onScreenControl.ScaleX, 43f * onScreenControl.ScaleY, 110f * onScreenControl.ScaleX, 50f * onScreenControl.ScaleY), " : " + this.rotulo))
 				{
 					int i = 0;
 					GameObject[] array = this.estados;
@@ -121,13 +109,9 @@ public class botaoPele : MonoBehaviour
 				}
 			}
 
-			bool flag10 = botaoPele.btnPele == 1;
-
-			if (flag10)
+			if (botaoPele.btnPele == 1)
 			{
-				bool flag11 = GUI.Button(new Rect(10f * onScreenControl.ScaleX, 43f * onScreenControl.ScaleY, 110f * onScreenControl.ScaleX, 50f * onScreenControl.ScaleY), "   " + this.rotulo);
-
-				if (flag11)
+				if (GUI.Button(new Rect(10f * onScreenControl.ScaleX, 43f * onScreenControl.ScaleY, 110f * onScreenControl.ScaleX, 50f * onScreenControl.ScaleY), "   " + this.rotulo))
 				{
 					// Materials are reassigned because the see-through step replaced them.
 					GameObject[] array5 = this.estados;
@@ -158,14 +142,10 @@ public class botaoPele : MonoBehaviour
 				}
 			}
 
-			bool flag12 = botaoPele.btnPele == 2;
-
-			if (flag12)
+			if (botaoPele.btnPele == 2)
 			{
 				// Only this state's button carries a tooltip.
-				bool flag13 = GUI.Button(new Rect(10f * onScreenControl.ScaleX, 43f * onScreenControl.ScaleY, 110f * onScreenControl.ScaleX, 50f * onScreenControl.ScaleY), new GUIContent("::" + this.rotulo, this.tooltip2));
-
-				if (flag13)
+				if (GUI.Button(new Rect(10f * onScreenControl.ScaleX, 43f * onScreenControl.ScaleY, 110f * onScreenControl.ScaleX, 50f * onScreenControl.ScaleY), new GUIContent("::" + this.rotulo, this.tooltip2)))
 				{
 					GameObject[] array7 = this.estados;
 
@@ -196,9 +176,7 @@ public class botaoPele : MonoBehaviour
 			}
 		}
 
-		bool flag14 = botaoPele.search == 1;
-
-		if (flag14)
+		if (botaoPele.search == 1)
 		{
 			// Hidden parts are shown again, see-through.
 			GameObject[] array13 = this.estados;
@@ -232,9 +210,7 @@ public class botaoPele : MonoBehaviour
 			botaoPele.search = 0;
 		}
 
-		bool flag15 = UnityEngine.GUI.tooltip == string.Empty;
-
-		if (!flag15)
+		if (UnityEngine.GUI.tooltip != string.Empty)
 		{
 			// Input.mousePosition counts y from the bottom and GUI counts it from the top. With a
 			// screen height of 768 and a mouse y of 700, the box lands at y 63.

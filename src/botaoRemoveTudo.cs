@@ -32,59 +32,41 @@ public class botaoRemoveTudo : MonoBehaviour
 	public virtual void OnGUI()
 	{
 		GUI.skin = this.myskin;
-		bool flag = idioma.LanguageCode == "br";
-
-		if (flag)
+		if (idioma.LanguageCode == "br")
 		{
 			// Only br and us set labels. Any other code keeps the serialized or previous text.
 			this.subtitles = "legendas";
 			this.rotation = "rotação";
 		}
 
-		bool flag2 = idioma.LanguageCode == "us";
-
-		if (flag2)
+		if (idioma.LanguageCode == "us")
 		{
 			this.subtitles = "legends";
 			this.rotation = "rotation";
 		}
 
-		bool flag3 = botaoRemoveTudo.SubtitlesVisible == 1;
-
-		if (flag3)
+		if (botaoRemoveTudo.SubtitlesVisible == 1)
 		{
 			// x is measured back from the right edge. A width of 1280 with ScaleX 1 gives x 1040.
-			bool flag4 = GUI.Button(new Rect(((float) Screen.width) - 240f * onScreenControl.ScaleX, 10f * onScreenControl.ScaleY, 70f * onScreenControl.ScaleX, 35f * onScreenControl.ScaleY), this.subtitles);
-
-			if (flag4)
+			if (GUI.Button(new Rect(((float) Screen.width) - 240f * onScreenControl.ScaleX, 10f * onScreenControl.ScaleY, 70f * onScreenControl.ScaleX, 35f * onScreenControl.ScaleY), this.subtitles))
 			{
 				botaoRemoveTudo.SubtitlesVisible = 0;
 			}
 		}
 
-		bool flag5 = botaoRemoveTudo.SubtitlesVisible == 0;
-
-		if (flag5)
+		if (botaoRemoveTudo.SubtitlesVisible == 0)
 		{
-			bool flag6 = GUI.Button(new Rect(((float) Screen.width) - 240f * onScreenControl.ScaleX, 10f * onScreenControl.ScaleY, 70f * onScreenControl.ScaleX, 35f * onScreenControl.ScaleY), this.rotation);
-
-			if (flag6)
+			if (GUI.Button(new Rect(((float) Screen.width) - 240f * onScreenControl.ScaleX, 10f * onScreenControl.ScaleY, 70f * onScreenControl.ScaleX, 35f * onScreenControl.ScaleY), this.rotation))
 			{
 				botaoRemoveTudo.SubtitlesVisible = 1;
 			}
 		}
 
-		bool flag7 = onScreenControl.showControls == 1;
-
-		if (flag7)
+		if (onScreenControl.showControls == 1)
 		{
-			bool flag8 = this.button == 0;
-
-			if (flag8)
+			if (this.button == 0)
 			{
-				bool flag9 = GUI.Button(new Rect(((float) Screen.width) - 365f * onScreenControl.ScaleX, 10f * onScreenControl.ScaleY, 40f * onScreenControl.ScaleX, 35f * onScreenControl.ScaleY), this.texremove);
-
-				if (flag9)
+				if (GUI.Button(new Rect(((float) Screen.width) - 365f * onScreenControl.ScaleX, 10f * onScreenControl.ScaleY, 40f * onScreenControl.ScaleX, 35f * onScreenControl.ScaleY), this.texremove))
 				{
 					// First press sends search 1 to every system (see-through), except muscle,
 					// which gets 2.
@@ -101,13 +83,9 @@ public class botaoRemoveTudo : MonoBehaviour
 				}
 			}
 
-			bool flag10 = this.button == 1;
-
-			if (flag10)
+			if (this.button == 1)
 			{
-				bool flag11 = GUI.Button(new Rect(((float) Screen.width) - 365f * onScreenControl.ScaleX, 10f * onScreenControl.ScaleY, 40f * onScreenControl.ScaleX, 35f * onScreenControl.ScaleY), this.texremove);
-
-				if (flag11)
+				if (GUI.Button(new Rect(((float) Screen.width) - 365f * onScreenControl.ScaleX, 10f * onScreenControl.ScaleY, 40f * onScreenControl.ScaleX, 35f * onScreenControl.ScaleY), this.texremove))
 				{
 					// Second press sends 2 (hide) to the systems. Skin still gets 1, because
 					// botaoPele acts only on search 1.
