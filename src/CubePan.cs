@@ -29,7 +29,7 @@ public class CubePan : MonoBehaviour
 	public virtual void Main()
 	{
 		legendav2.legenda2 = "clique para mover";
-		velomovi = (((velomovi * 40)) * Time.deltaTime);
+		velomovi = velomovi * 40 * Time.deltaTime;
 	}
 	
 	public CubePan()

@@ -50,7 +50,7 @@ public class MouseOrbitPanV2 : MonoBehaviour
 	{
 		// Zoom scales with distance: 10, scroll 0.1 and deltaTime 0.02 give 9. The result is
 		// clamped to distanceMin..distanceMax.
-		distance = Mathf.Clamp(distance - ((Input.GetAxis("Mouse ScrollWheel") * 50) * distance) * Time.deltaTime, distanceMin, distanceMax);
+		distance = Mathf.Clamp(distance - Input.GetAxis("Mouse ScrollWheel") * 50 * distance * Time.deltaTime, distanceMin, distanceMax);
 		x = x + (distance * 0.0F);
 		y = ClampAngle(y, yMinLimit, yMaxLimit);
 		Quaternion rotation = Quaternion.Euler(y, x, 0F);
@@ -73,11 +73,11 @@ public class MouseOrbitPanV2 : MonoBehaviour
 		{
 			// Changes distance by half its value per second; it stays unclamped until the next
 			// frame's zoom step.
-			distance = (((0.5F * distance)) * Time.deltaTime) + distance;
+			distance = 0.5F * distance * Time.deltaTime + distance;
 		}
 		if(Input.GetKey("="))
 		{
-			distance = distance - (((0.5F * distance)) * Time.deltaTime);
+			distance = distance - 0.5F * distance * Time.deltaTime;
 		}
 		if(Input.GetKey(KeyCode.LeftArrow) && Input.GetKey(KeyCode.LeftShift))
 		{
@@ -127,11 +127,11 @@ public class MouseOrbitPanV2 : MonoBehaviour
 	/// </summary>
 	public static float ClampAngle(float angle, float min, float max)
 	{
-		if(!((angle >= -360)))
+		if(angle < -360)
 		{
 			angle = angle + 360;
 		}
-		if(!((angle <= 360)))
+		if(angle > 360)
 		{
 			angle = angle - 360;
 		}

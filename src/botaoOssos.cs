@@ -89,7 +89,7 @@ public class botaoOssos : MonoBehaviour
 
 		if (botaoOssos.aguarde == 1)
 		{
-			GUI.TextArea(new Rect(((float) Screen.width) * 0.5f + 10f, ((float) Screen.height) * 0.5f - 5f, 150f, 22f), "Aguarde | Wait");
+			GUI.TextArea(new Rect(Screen.width * 0.5f + 10f, Screen.height * 0.5f - 5f, 150f, 22f), "Aguarde | Wait");
 		}
 
 		if (onScreenControl.showControls == 1)

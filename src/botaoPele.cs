@@ -210,11 +210,11 @@ public class botaoPele : MonoBehaviour
 			botaoPele.search = 0;
 		}
 
-		if (UnityEngine.GUI.tooltip != string.Empty)
+		if (GUI.tooltip != string.Empty)
 		{
 			// Input.mousePosition counts y from the bottom and GUI counts it from the top. With a
 			// screen height of 768 and a mouse y of 700, the box lands at y 63.
-			GUI.TextArea(new Rect(Input.mousePosition.x + 10f, ((float) Screen.height) - Input.mousePosition.y - 5f, 210f, 22f), UnityEngine.GUI.tooltip);
+			GUI.TextArea(new Rect(Input.mousePosition.x + 10f, Screen.height - Input.mousePosition.y - 5f, 210f, 22f), GUI.tooltip);
 		}
 	}
 

@@ -48,7 +48,7 @@ public class botaoRemoveTudo : MonoBehaviour
 		if (botaoRemoveTudo.SubtitlesVisible == 1)
 		{
 			// x is measured back from the right edge. A width of 1280 with ScaleX 1 gives x 1040.
-			if (GUI.Button(new Rect(((float) Screen.width) - 240f * onScreenControl.ScaleX, 10f * onScreenControl.ScaleY, 70f * onScreenControl.ScaleX, 35f * onScreenControl.ScaleY), this.subtitles))
+			if (GUI.Button(new Rect(Screen.width - 240f * onScreenControl.ScaleX, 10f * onScreenControl.ScaleY, 70f * onScreenControl.ScaleX, 35f * onScreenControl.ScaleY), this.subtitles))
 			{
 				botaoRemoveTudo.SubtitlesVisible = 0;
 			}
@@ -56,7 +56,7 @@ public class botaoRemoveTudo : MonoBehaviour
 
 		if (botaoRemoveTudo.SubtitlesVisible == 0)
 		{
-			if (GUI.Button(new Rect(((float) Screen.width) - 240f * onScreenControl.ScaleX, 10f * onScreenControl.ScaleY, 70f * onScreenControl.ScaleX, 35f * onScreenControl.ScaleY), this.rotation))
+			if (GUI.Button(new Rect(Screen.width - 240f * onScreenControl.ScaleX, 10f * onScreenControl.ScaleY, 70f * onScreenControl.ScaleX, 35f * onScreenControl.ScaleY), this.rotation))
 			{
 				botaoRemoveTudo.SubtitlesVisible = 1;
 			}
@@ -66,7 +66,7 @@ public class botaoRemoveTudo : MonoBehaviour
 		{
 			if (this.button == 0)
 			{
-				if (GUI.Button(new Rect(((float) Screen.width) - 365f * onScreenControl.ScaleX, 10f * onScreenControl.ScaleY, 40f * onScreenControl.ScaleX, 35f * onScreenControl.ScaleY), this.texremove))
+				if (GUI.Button(new Rect(Screen.width - 365f * onScreenControl.ScaleX, 10f * onScreenControl.ScaleY, 40f * onScreenControl.ScaleX, 35f * onScreenControl.ScaleY), this.texremove))
 				{
 					// First press sends search 1 to every system (see-through), except muscle,
 					// which gets 2.
@@ -85,7 +85,7 @@ public class botaoRemoveTudo : MonoBehaviour
 
 			if (this.button == 1)
 			{
-				if (GUI.Button(new Rect(((float) Screen.width) - 365f * onScreenControl.ScaleX, 10f * onScreenControl.ScaleY, 40f * onScreenControl.ScaleX, 35f * onScreenControl.ScaleY), this.texremove))
+				if (GUI.Button(new Rect(Screen.width - 365f * onScreenControl.ScaleX, 10f * onScreenControl.ScaleY, 40f * onScreenControl.ScaleX, 35f * onScreenControl.ScaleY), this.texremove))
 				{
 					// Second press sends 2 (hide) to the systems. Skin still gets 1, because
 					// botaoPele acts only on search 1.

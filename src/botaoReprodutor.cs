@@ -27,13 +27,13 @@ public class botaoReprodutor : MonoBehaviour
 
 	public Material xray = null;
 
-	public string rotulo = default(string);
+	public string rotulo;
 
 	public string rotulobr = "Reprodutor";
 
 	public string rotuloen = "Reproductive";
 
-	public string rotulosp = default(string);
+	public string rotulosp;
 
 	public GUISkin myskin = null;
 
