@@ -6,7 +6,7 @@ public class botaoReprodutor : MonoBehaviour
 {
 	[NonSerialized]
 	public static int search;
-	private int myVariable = 2;
+	private int btnReprodutor = 2;
 	public GameObject[] estados = new GameObject[0];
 
 	public Material mat = null;
@@ -59,10 +59,10 @@ public class botaoReprodutor : MonoBehaviour
 		{
 			rotulo = rotulosp;
 		}
-		// The three buttons share one Rect and each is gated on myVariable. A click changes
-		// myVariable, so the next button appears on a later frame and one click never runs two
+		// The three buttons share one Rect and each is gated on btnReprodutor. A click changes
+		// btnReprodutor, so the next button appears on a later frame and one click never runs two
 		// branches.
-		if (myVariable == 0 && GUI.Button(new Rect(10f, 520f, 110f, 50f), $" : {rotulo}"))
+		if (btnReprodutor == 0 && GUI.Button(new Rect(10f, 520f, 110f, 50f), $" : {rotulo}"))
 		{
 			int index = 0;
 			GameObject[] lista = estados;
@@ -92,11 +92,11 @@ public class botaoReprodutor : MonoBehaviour
 				index3++;
 			}
 			reprodutor = 0;
-			myVariable = 1;
+			btnReprodutor = 1;
 		}
 		// Each pass adds a MeshCollider without removing one. It relies on the x-ray branch
 		// destroying colliders before this runs again.
-		if (myVariable == 1 && GUI.Button(new Rect(10f, 520f, 110f, 50f), $"   {rotulo}"))
+		if (btnReprodutor == 1 && GUI.Button(new Rect(10f, 520f, 110f, 50f), $"   {rotulo}"))
 		{
 			int index = 0;
 			GameObject[] lista = estados;
@@ -135,10 +135,10 @@ public class botaoReprodutor : MonoBehaviour
 			}
 			botaoUrinario.componente = 1;
 			reprodutor = 2;
-			myVariable = 2;
+			btnReprodutor = 2;
 		}
 		// Parts stay active in x-ray view. Only the hidden branch turns them off.
-		if (myVariable == 2 && GUI.Button(new Rect(10f, 520f, 110f, 50f), $":: {rotulo}"))
+		if (btnReprodutor == 2 && GUI.Button(new Rect(10f, 520f, 110f, 50f), $":: {rotulo}"))
 		{
 			int index = 0;
 			GameObject[] lista = estados;
@@ -173,9 +173,9 @@ public class botaoReprodutor : MonoBehaviour
 				index3++;
 			}
 			// reprodutor records the view now shown: 2 solid, 1 x-ray, 0 hidden. It does not match
-			// myVariable, which selects the next button.
+			// btnReprodutor, which selects the next button.
 			reprodutor = 1;
-			myVariable = 0;
+			btnReprodutor = 0;
 		}
 		if (search == 1)
 		{
@@ -227,9 +227,9 @@ public class botaoReprodutor : MonoBehaviour
 				searchV2.target.renderer.material = mat3;
 			}
 			search = 0;
-			// myVariable = 0 shows the hide button next, matching the x-ray state that was just
+			// btnReprodutor = 0 shows the hide button next, matching the x-ray state that was just
 			// applied.
-			myVariable = 0;
+			btnReprodutor = 0;
 			reprodutor = 1;
 		}
 		if (search == 2)
@@ -267,7 +267,7 @@ public class botaoReprodutor : MonoBehaviour
 			search = 0;
 			// Search mode 2 sets x-ray on all parts but makes the next button the solid one, so a
 			// single click restores every part.
-			myVariable = 1;
+			btnReprodutor = 1;
 			reprodutor = 1;
 		}
 	}
