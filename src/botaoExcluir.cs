@@ -26,14 +26,10 @@ public class botaoExcluir : MonoBehaviour
             // and collider are disabled, so the objects stay active and the show button finds them
             // again.
             estados = GameObject.FindGameObjectsWithTag("select");
-            int num = 0;
-            int num2 = estados.Length;
-            while (num < num2)
+            foreach (GameObject parte in estados)
             {
-                GameObject gameObject = estados[num];
-                gameObject.renderer.enabled = false;
-                gameObject.collider.enabled = false;
-                num++;
+                parte.renderer.enabled = false;
+                parte.collider.enabled = false;
             }
             incluir = 1;
             excluir = 0;
@@ -41,14 +37,10 @@ public class botaoExcluir : MonoBehaviour
         if((incluir == 1) && GUI.Button(new Rect((Screen.width / 2)+10, Screen.height-40, 100, 30), inclu))
         {
             estados = GameObject.FindGameObjectsWithTag("select");
-            int num3 = 0;
-            int num4 = estados.Length;
-            while (num3 < num4)
+            foreach (GameObject parte in estados)
             {
-                GameObject gameObject2 = estados[num3];
-                gameObject2.renderer.enabled = true;
-                gameObject2.collider.enabled = true;
-                num3++;
+                parte.renderer.enabled = true;
+                parte.collider.enabled = true;
             }
             incluir = 0;
             excluir = 1;

@@ -97,15 +97,12 @@ public class botaoMusculatura : MonoBehaviour
 					estados = GameObject.FindGameObjectsWithTag("musculo1");
 					estados2 = GameObject.FindGameObjectsWithTag("musculo2");
 					estados3 = GameObject.FindGameObjectsWithTag("musculo3");
-					int num = 0;
-					GameObject[] array = estados;
-					int num2;
-					for (num2 = array.Length; num < num2; num++)
+					foreach (GameObject parte in estados)
 					{
-						array[num].renderer.material = xray;
+						parte.renderer.material = xray;
 						// With its collider off, an x-rayed part lets raycasts and mouse events
 						// reach the layer beneath.
-						array[num].collider.enabled = false;
+						parte.collider.enabled = false;
 					}
 					btnMuscles = 6;
 				}
@@ -115,14 +112,11 @@ public class botaoMusculatura : MonoBehaviour
 				estados = GameObject.FindGameObjectsWithTag("musculo1");
 				estados2 = GameObject.FindGameObjectsWithTag("musculo2");
 				estados3 = GameObject.FindGameObjectsWithTag("musculo3");
-				int num3 = 0;
-				GameObject[] array2 = estados;
-				int num4;
-				for (num4 = array2.Length; num3 < num4; num3++)
+				foreach (GameObject parte in estados)
 				{
 					// Hiding only turns the renderer off; the x-ray step already disabled the
 					// collider.
-					array2[num3].renderer.enabled = false;
+					parte.renderer.enabled = false;
 					btnMuscles = 5;
 				}
 			}
@@ -131,13 +125,10 @@ public class botaoMusculatura : MonoBehaviour
 				estados = GameObject.FindGameObjectsWithTag("musculo1");
 				estados2 = GameObject.FindGameObjectsWithTag("musculo2");
 				estados3 = GameObject.FindGameObjectsWithTag("musculo3");
-				int num5 = 0;
-				GameObject[] array3 = estados2;
-				int num6;
-				for (num6 = array3.Length; num5 < num6; num5++)
+				foreach (GameObject parte in estados2)
 				{
-					array3[num5].renderer.material = xray;
-					array3[num5].collider.enabled = false;
+					parte.renderer.material = xray;
+					parte.collider.enabled = false;
 				}
 				btnMuscles = 4;
 			}
@@ -146,12 +137,9 @@ public class botaoMusculatura : MonoBehaviour
 				estados = GameObject.FindGameObjectsWithTag("musculo1");
 				estados2 = GameObject.FindGameObjectsWithTag("musculo2");
 				estados3 = GameObject.FindGameObjectsWithTag("musculo3");
-				int num7 = 0;
-				GameObject[] array4 = estados2;
-				int num8;
-				for (num8 = array4.Length; num7 < num8; num7++)
+				foreach (GameObject parte in estados2)
 				{
-					array4[num7].renderer.enabled = false;
+					parte.renderer.enabled = false;
 				}
 				btnMuscles = 3;
 			}
@@ -160,13 +148,10 @@ public class botaoMusculatura : MonoBehaviour
 				estados = GameObject.FindGameObjectsWithTag("musculo1");
 				estados2 = GameObject.FindGameObjectsWithTag("musculo2");
 				estados3 = GameObject.FindGameObjectsWithTag("musculo3");
-				int num9 = 0;
-				GameObject[] array5 = estados3;
-				int num10;
-				for (num10 = array5.Length; num9 < num10; num9++)
+				foreach (GameObject parte in estados3)
 				{
-					array5[num9].renderer.material = xray;
-					array5[num9].collider.enabled = false;
+					parte.renderer.material = xray;
+					parte.collider.enabled = false;
 				}
 				btnMuscles = 2;
 			}
@@ -175,12 +160,9 @@ public class botaoMusculatura : MonoBehaviour
 				estados = GameObject.FindGameObjectsWithTag("musculo1");
 				estados2 = GameObject.FindGameObjectsWithTag("musculo2");
 				estados3 = GameObject.FindGameObjectsWithTag("musculo3");
-				int num11 = 0;
-				GameObject[] array6 = estados3;
-				int num12;
-				for (num12 = array6.Length; num11 < num12; num11++)
+				foreach (GameObject parte in estados3)
 				{
-					array6[num11].renderer.enabled = false;
+					parte.renderer.enabled = false;
 				}
 				btnMuscles = 1;
 			}
@@ -194,33 +176,24 @@ public class botaoMusculatura : MonoBehaviour
 			estados = GameObject.FindGameObjectsWithTag("musculo1");
 			estados2 = GameObject.FindGameObjectsWithTag("musculo2");
 			estados3 = GameObject.FindGameObjectsWithTag("musculo3");
-			int num13 = 0;
-			GameObject[] array7 = estados;
-			int num14;
-			for (num14 = array7.Length; num13 < num14; num13++)
+			foreach (GameObject parte in estados)
 			{
 				// A layer hidden before the search is shown again, see-through.
-				array7[num13].renderer.enabled = true;
-				array7[num13].renderer.material = xray;
-				array7[num13].collider.enabled = false;
+				parte.renderer.enabled = true;
+				parte.renderer.material = xray;
+				parte.collider.enabled = false;
 			}
-			int num15 = 0;
-			GameObject[] array8 = estados2;
-			int num16;
-			for (num16 = array8.Length; num15 < num16; num15++)
+			foreach (GameObject parte in estados2)
 			{
-				array8[num15].renderer.enabled = true;
-				array8[num15].renderer.material = xray;
-				array8[num15].collider.enabled = false;
+				parte.renderer.enabled = true;
+				parte.renderer.material = xray;
+				parte.collider.enabled = false;
 			}
-			int num17 = 0;
-			GameObject[] array9 = estados3;
-			int num18;
-			for (num18 = array9.Length; num17 < num18; num17++)
+			foreach (GameObject parte in estados3)
 			{
-				array9[num17].renderer.enabled = true;
-				array9[num17].renderer.material = xray;
-				array9[num17].collider.enabled = false;
+				parte.renderer.enabled = true;
+				parte.renderer.material = xray;
+				parte.collider.enabled = false;
 			}
 			if ((string) searchV2.realtag == "musculo1" || (string) searchV2.realtag == "musculo2" || (string) searchV2.realtag == "musculo3")
 			{
@@ -238,29 +211,20 @@ public class botaoMusculatura : MonoBehaviour
 		estados = GameObject.FindGameObjectsWithTag("musculo1");
 		estados2 = GameObject.FindGameObjectsWithTag("musculo2");
 		estados3 = GameObject.FindGameObjectsWithTag("musculo3");
-		int num19 = 0;
-		GameObject[] array10 = estados;
-		int num20;
-		for (num20 = array10.Length; num19 < num20; num19++)
+		foreach (GameObject parte in estados)
 		{
-			array10[num19].renderer.enabled = false;
-			array10[num19].collider.enabled = false;
+			parte.renderer.enabled = false;
+			parte.collider.enabled = false;
 		}
-		int num21 = 0;
-		GameObject[] array11 = estados2;
-		int num22;
-		for (num22 = array11.Length; num21 < num22; num21++)
+		foreach (GameObject parte in estados2)
 		{
-			array11[num21].renderer.enabled = false;
-			array11[num21].collider.enabled = false;
+			parte.renderer.enabled = false;
+			parte.collider.enabled = false;
 		}
-		int num23 = 0;
-		GameObject[] array12 = estados3;
-		int num24;
-		for (num24 = array12.Length; num23 < num24; num23++)
+		foreach (GameObject parte in estados3)
 		{
-			array12[num23].renderer.enabled = false;
-			array12[num23].collider.enabled = false;
+			parte.renderer.enabled = false;
+			parte.collider.enabled = false;
 		}
 		search = 0;
 		// State 1 makes the next click run the restore coroutine.
@@ -278,37 +242,25 @@ public class botaoMusculatura : MonoBehaviour
 		estados3 = GameObject.FindGameObjectsWithTag("musculo3");
 		aguarde = 1;
 		yield return null;
-		int num = 0;
-		GameObject[] array = estados3;
-		int num2;
-		for (num2 = array.Length; num < num2; num++)
+		foreach (GameObject parte in estados3)
 		{
-			GameObject gameObject = array[num];
-			gameObject.renderer.enabled = true;
-			gameObject.renderer.material = MuscleMaterial;
-			gameObject.collider.enabled = true;
+			parte.renderer.enabled = true;
+			parte.renderer.material = MuscleMaterial;
+			parte.collider.enabled = true;
 		}
 		yield return null;
-		int num3 = 0;
-		GameObject[] array2 = estados2;
-		int num4;
-		for (num4 = array2.Length; num3 < num4; num3++)
+		foreach (GameObject parte in estados2)
 		{
-			GameObject gameObject2 = array2[num3];
-			gameObject2.renderer.enabled = true;
-			gameObject2.renderer.material = MuscleMaterial;
-			gameObject2.collider.enabled = true;
+			parte.renderer.enabled = true;
+			parte.renderer.material = MuscleMaterial;
+			parte.collider.enabled = true;
 		}
 		yield return null;
-		int num5 = 0;
-		GameObject[] array3 = estados;
-		int num6;
-		for (num6 = array3.Length; num5 < num6; num5++)
+		foreach (GameObject parte in estados)
 		{
-			GameObject gameObject3 = array3[num5];
-			gameObject3.renderer.enabled = true;
-			gameObject3.renderer.material = MuscleMaterial;
-			gameObject3.collider.enabled = true;
+			parte.renderer.enabled = true;
+			parte.renderer.material = MuscleMaterial;
+			parte.collider.enabled = true;
 			btnMuscles = 7;
 		}
 		yield return null;

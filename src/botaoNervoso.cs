@@ -103,47 +103,27 @@ public class botaoNervoso : MonoBehaviour
 				estados2 = GameObject.FindGameObjectsWithTag("cerebelo");
 				estados3 = GameObject.FindGameObjectsWithTag("olho");
 				estados4 = GameObject.FindGameObjectsWithTag("nervo");
-				int num = 0;
-				GameObject[] array = estados;
-				int num2;
-				for (num2 = array.Length; num < num2; num++)
+				foreach (GameObject parte in estados)
 				{
-					GameObject gameObject = array[num];
 					// Only renderers are turned off; the x-ray steps already disabled the
 					// colliders.
-					gameObject.renderer.enabled = false;
+					parte.renderer.enabled = false;
 				}
-				int num3 = 0;
-				GameObject[] array2 = estados1;
-				int num4;
-				for (num4 = array2.Length; num3 < num4; num3++)
+				foreach (GameObject parte in estados1)
 				{
-					GameObject gameObject2 = array2[num3];
-					gameObject2.renderer.enabled = false;
+					parte.renderer.enabled = false;
 				}
-				int num5 = 0;
-				GameObject[] array3 = estados2;
-				int num6;
-				for (num6 = array3.Length; num5 < num6; num5++)
+				foreach (GameObject parte in estados2)
 				{
-					GameObject gameObject3 = array3[num5];
-					gameObject3.renderer.enabled = false;
+					parte.renderer.enabled = false;
 				}
-				int num7 = 0;
-				GameObject[] array4 = estados3;
-				int num8;
-				for (num8 = array4.Length; num7 < num8; num7++)
+				foreach (GameObject parte in estados3)
 				{
-					GameObject gameObject4 = array4[num7];
-					gameObject4.renderer.enabled = false;
+					parte.renderer.enabled = false;
 				}
-				int num9 = 0;
-				GameObject[] array5 = estados4;
-				int num10;
-				for (num10 = array5.Length; num9 < num10; num9++)
+				foreach (GameObject parte in estados4)
 				{
-					GameObject gameObject5 = array5[num9];
-					gameObject5.renderer.enabled = false;
+					parte.renderer.enabled = false;
 				}
 				btnNervoso = 1;
 			}
@@ -151,52 +131,37 @@ public class botaoNervoso : MonoBehaviour
 			{
 				// Uses the arrays filled by state 0 or by search 2, the only ways into state 1.
 				// Objects activated since then are not restored.
-				int num11 = 0;
-				GameObject[] array6 = estados;
-				int num12;
-				for (num12 = array6.Length; num11 < num12; num11++)
+				foreach (GameObject parte in estados)
 				{
-					array6[num11].renderer.enabled = true;
+					parte.renderer.enabled = true;
 					// Every object in a group gets back the single material cached in Main from
 					// the first object with that tag, whatever it had before.
-					array6[num11].renderer.material = BrainMaterial;
-					array6[num11].collider.enabled = true;
+					parte.renderer.material = BrainMaterial;
+					parte.collider.enabled = true;
 				}
-				int num13 = 0;
-				GameObject[] array7 = estados1;
-				int num14;
-				for (num14 = array7.Length; num13 < num14; num13++)
+				foreach (GameObject parte in estados1)
 				{
-					array7[num13].renderer.enabled = true;
-					array7[num13].renderer.material = BrainSecondaryMaterial;
-					array7[num13].collider.enabled = true;
+					parte.renderer.enabled = true;
+					parte.renderer.material = BrainSecondaryMaterial;
+					parte.collider.enabled = true;
 				}
-				int num15 = 0;
-				GameObject[] array8 = estados2;
-				int num16;
-				for (num16 = array8.Length; num15 < num16; num15++)
+				foreach (GameObject parte in estados2)
 				{
-					array8[num15].renderer.enabled = true;
-					array8[num15].renderer.material = CerebellumMaterial;
-					array8[num15].collider.enabled = true;
+					parte.renderer.enabled = true;
+					parte.renderer.material = CerebellumMaterial;
+					parte.collider.enabled = true;
 				}
-				int num17 = 0;
-				GameObject[] array9 = estados3;
-				int num18;
-				for (num18 = array9.Length; num17 < num18; num17++)
+				foreach (GameObject parte in estados3)
 				{
-					array9[num17].renderer.enabled = true;
-					array9[num17].renderer.material = EyeMaterial;
-					array9[num17].collider.enabled = true;
+					parte.renderer.enabled = true;
+					parte.renderer.material = EyeMaterial;
+					parte.collider.enabled = true;
 				}
-				int num19 = 0;
-				GameObject[] array10 = estados4;
-				int num20;
-				for (num20 = array10.Length; num19 < num20; num19++)
+				foreach (GameObject parte in estados4)
 				{
-					array10[num19].renderer.enabled = true;
-					array10[num19].renderer.material = NerveMaterial;
-					array10[num19].collider.enabled = true;
+					parte.renderer.enabled = true;
+					parte.renderer.material = NerveMaterial;
+					parte.collider.enabled = true;
 				}
 				btnNervoso = 3;
 			}
@@ -204,15 +169,12 @@ public class botaoNervoso : MonoBehaviour
 			{
 				// Only cerebro is queried here; the other arrays are refilled at state 2.
 				estados = GameObject.FindGameObjectsWithTag("cerebro");
-				int num21 = 0;
-				GameObject[] array11 = estados;
-				int num22;
-				for (num22 = array11.Length; num21 < num22; num21++)
+				foreach (GameObject parte in estados)
 				{
-					array11[num21].renderer.material = xray;
+					parte.renderer.material = xray;
 					// With colliders off, raycasts and mouse events reach whatever lies behind the
 					// x-rayed part.
-					array11[num21].collider.enabled = false;
+					parte.collider.enabled = false;
 				}
 				btnNervoso = 2;
 			}
@@ -222,37 +184,25 @@ public class botaoNervoso : MonoBehaviour
 				estados2 = GameObject.FindGameObjectsWithTag("cerebelo");
 				estados3 = GameObject.FindGameObjectsWithTag("olho");
 				estados4 = GameObject.FindGameObjectsWithTag("nervo");
-				int num23 = 0;
-				GameObject[] array12 = estados1;
-				int num24;
-				for (num24 = array12.Length; num23 < num24; num23++)
+				foreach (GameObject parte in estados1)
 				{
-					array12[num23].renderer.material = xray;
-					array12[num23].collider.enabled = false;
+					parte.renderer.material = xray;
+					parte.collider.enabled = false;
 				}
-				int num25 = 0;
-				GameObject[] array13 = estados2;
-				int num26;
-				for (num26 = array13.Length; num25 < num26; num25++)
+				foreach (GameObject parte in estados2)
 				{
-					array13[num25].renderer.material = xray;
-					array13[num25].collider.enabled = false;
+					parte.renderer.material = xray;
+					parte.collider.enabled = false;
 				}
-				int num27 = 0;
-				GameObject[] array14 = estados3;
-				int num28;
-				for (num28 = array14.Length; num27 < num28; num27++)
+				foreach (GameObject parte in estados3)
 				{
-					array14[num27].renderer.material = xray;
-					array14[num27].collider.enabled = false;
+					parte.renderer.material = xray;
+					parte.collider.enabled = false;
 				}
-				int num29 = 0;
-				GameObject[] array15 = estados4;
-				int num30;
-				for (num30 = array15.Length; num29 < num30; num29++)
+				foreach (GameObject parte in estados4)
 				{
-					array15[num29].renderer.material = xray;
-					array15[num29].collider.enabled = false;
+					parte.renderer.material = xray;
+					parte.collider.enabled = false;
 				}
 				btnNervoso = 0;
 			}
@@ -264,51 +214,36 @@ public class botaoNervoso : MonoBehaviour
 			estados2 = GameObject.FindGameObjectsWithTag("cerebelo");
 			estados3 = GameObject.FindGameObjectsWithTag("olho");
 			estados4 = GameObject.FindGameObjectsWithTag("nervo");
-			int num31 = 0;
-			GameObject[] array16 = estados;
-			int num32;
-			for (num32 = array16.Length; num31 < num32; num31++)
+			foreach (GameObject parte in estados)
 			{
 				// Groups hidden before the search are shown again, see-through.
-				array16[num31].renderer.enabled = true;
-				array16[num31].renderer.material = xray;
-				array16[num31].collider.enabled = false;
+				parte.renderer.enabled = true;
+				parte.renderer.material = xray;
+				parte.collider.enabled = false;
 			}
-			int num33 = 0;
-			GameObject[] array17 = estados1;
-			int num34;
-			for (num34 = array17.Length; num33 < num34; num33++)
+			foreach (GameObject parte in estados1)
 			{
-				array17[num33].renderer.enabled = true;
-				array17[num33].renderer.material = xray;
-				array17[num33].collider.enabled = false;
+				parte.renderer.enabled = true;
+				parte.renderer.material = xray;
+				parte.collider.enabled = false;
 			}
-			int num35 = 0;
-			GameObject[] array18 = estados2;
-			int num36;
-			for (num36 = array18.Length; num35 < num36; num35++)
+			foreach (GameObject parte in estados2)
 			{
-				array18[num35].renderer.enabled = true;
-				array18[num35].renderer.material = xray;
-				array18[num35].collider.enabled = false;
+				parte.renderer.enabled = true;
+				parte.renderer.material = xray;
+				parte.collider.enabled = false;
 			}
-			int num37 = 0;
-			GameObject[] array19 = estados3;
-			int num38;
-			for (num38 = array19.Length; num37 < num38; num37++)
+			foreach (GameObject parte in estados3)
 			{
-				array19[num37].renderer.enabled = true;
-				array19[num37].renderer.material = xray;
-				array19[num37].collider.enabled = false;
+				parte.renderer.enabled = true;
+				parte.renderer.material = xray;
+				parte.collider.enabled = false;
 			}
-			int num39 = 0;
-			GameObject[] array20 = estados4;
-			int num40;
-			for (num40 = array20.Length; num39 < num40; num39++)
+			foreach (GameObject parte in estados4)
 			{
-				array20[num39].renderer.enabled = true;
-				array20[num39].renderer.material = xray;
-				array20[num39].collider.enabled = false;
+				parte.renderer.enabled = true;
+				parte.renderer.material = xray;
+				parte.collider.enabled = false;
 			}
 			// Only the searched object gets its group material back. If realtag matches none of
 			// the five tags, nothing is highlighted.
@@ -345,45 +280,30 @@ public class botaoNervoso : MonoBehaviour
 		estados2 = GameObject.FindGameObjectsWithTag("cerebelo");
 		estados3 = GameObject.FindGameObjectsWithTag("olho");
 		estados4 = GameObject.FindGameObjectsWithTag("nervo");
-		int num41 = 0;
-		GameObject[] array21 = estados;
-		int num42;
-		for (num42 = array21.Length; num41 < num42; num41++)
+		foreach (GameObject parte in estados)
 		{
-			array21[num41].renderer.enabled = false;
-			array21[num41].collider.enabled = false;
+			parte.renderer.enabled = false;
+			parte.collider.enabled = false;
 		}
-		int num43 = 0;
-		GameObject[] array22 = estados1;
-		int num44;
-		for (num44 = array22.Length; num43 < num44; num43++)
+		foreach (GameObject parte in estados1)
 		{
-			array22[num43].renderer.enabled = false;
-			array22[num43].collider.enabled = false;
+			parte.renderer.enabled = false;
+			parte.collider.enabled = false;
 		}
-		int num45 = 0;
-		GameObject[] array23 = estados2;
-		int num46;
-		for (num46 = array23.Length; num45 < num46; num45++)
+		foreach (GameObject parte in estados2)
 		{
-			array23[num45].renderer.enabled = false;
-			array23[num45].collider.enabled = false;
+			parte.renderer.enabled = false;
+			parte.collider.enabled = false;
 		}
-		int num47 = 0;
-		GameObject[] array24 = estados3;
-		int num48;
-		for (num48 = array24.Length; num47 < num48; num47++)
+		foreach (GameObject parte in estados3)
 		{
-			array24[num47].renderer.enabled = false;
-			array24[num47].collider.enabled = false;
+			parte.renderer.enabled = false;
+			parte.collider.enabled = false;
 		}
-		int num49 = 0;
-		GameObject[] array25 = estados4;
-		int num50;
-		for (num50 = array25.Length; num49 < num50; num49++)
+		foreach (GameObject parte in estados4)
 		{
-			array25[num49].renderer.enabled = false;
-			array25[num49].collider.enabled = false;
+			parte.renderer.enabled = false;
+			parte.collider.enabled = false;
 		}
 		search = 0;
 		// State 1 makes the next click restore all groups.
