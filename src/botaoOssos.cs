@@ -337,43 +337,27 @@ public class botaoOssos : MonoBehaviour
 	{
 		botaoOssos.aguarde = 1;
 		yield return null;
-		int i = 0;
-		GameObject[] array = this.estados;
-
-		int num;
-
-		for (int length = array.Length; i < length; i = num)
+		foreach (GameObject parte in this.estados)
 		{
-			array[i].GetComponent<Renderer>().enabled = true;
-			array[i].GetComponent<Renderer>().material = this.BoneMaterial;
-			array[i].GetComponent<Collider>().enabled = true;
-			num = i + 1;
+			parte.GetComponent<Renderer>().enabled = true;
+			parte.GetComponent<Renderer>().material = this.BoneMaterial;
+			parte.GetComponent<Collider>().enabled = true;
 		}
 
 		yield return null;
-		int j = 0;
-		GameObject[] array2 = this.estados2;
-		int num2;
-
-		for (int length2 = array2.Length; j < length2; j = num2)
+		foreach (GameObject parte in this.estados2)
 		{
-			array2[j].GetComponent<Renderer>().enabled = true;
-			array2[j].GetComponent<Renderer>().material = this.CartilageMaterial;
-			array2[j].GetComponent<Collider>().enabled = true;
-			num2 = j + 1;
+			parte.GetComponent<Renderer>().enabled = true;
+			parte.GetComponent<Renderer>().material = this.CartilageMaterial;
+			parte.GetComponent<Collider>().enabled = true;
 		}
 
 		yield return null;
-		int k = 0;
-		GameObject[] array3 = this.estados3;
-		int num3;
-
-		for (int length3 = array3.Length; k < length3; k = num3)
+		foreach (GameObject parte in this.estados3)
 		{
-			array3[k].GetComponent<Renderer>().enabled = true;
-			array3[k].GetComponent<Renderer>().material = this.ToothMaterial;
-			array3[k].GetComponent<Collider>().enabled = true;
-			num3 = k + 1;
+			parte.GetComponent<Renderer>().enabled = true;
+			parte.GetComponent<Renderer>().material = this.ToothMaterial;
+			parte.GetComponent<Collider>().enabled = true;
 		}
 
 		yield return null;
