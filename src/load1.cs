@@ -1,4 +1,5 @@
 using System;
+using Boo.Lang.Runtime;
 using UnityEngine;
 using UnityScript.Lang;
 

@@ -1615,7 +1615,7 @@ public class searchV2 : MonoBehaviour {
 				
 				target.tag = "select";
 				
-				// Asks CubePan to move toward the new target. Nothing shown clears movimento.
+				// Asks CubePan to move toward the new target; CubePan clears movimento on arrival.
 				CubePan.movimento = 1;
 				CubePan.alvo = target;
 				

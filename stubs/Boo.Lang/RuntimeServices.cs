@@ -1,5 +1,5 @@
 // Stand-in for Boo.Lang's RuntimeServices (the runtime of the UnityScript compiler), which no
-// registry serves: the two calls that the converted scripts make.
+// registry serves: the one call that the converted scripts make.
 namespace Boo.Lang.Runtime
 {
 	public static class RuntimeServices
@@ -13,7 +13,5 @@ namespace Boo.Lang.Runtime
 			}
 			return Equals(lhs, rhs);
 		}
-
-		public static string op_Addition(string lhs, string rhs) => lhs + rhs;
 	}
 }
