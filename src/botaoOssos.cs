@@ -16,13 +16,13 @@ public class botaoOssos : MonoBehaviour
 	/// searchV2.target, 2 hides them all. OnGUI resets it to 0 after acting.
 	/// </summary>
 	[NonSerialized]
-	public static System.Int32 search;
+	public static int search;
 
 	/// <summary>
 	/// Stays 1 while Ossos() runs, which keeps the wait box on screen.
 	/// </summary>
 	[NonSerialized]
-	public static System.Int32 aguarde;
+	public static int aguarde;
 
 	public GameObject[] estados;
 
@@ -56,13 +56,12 @@ public class botaoOssos : MonoBehaviour
 	/// Starts at 2, with everything shown.
 	/// </summary>
 	[NonSerialized]
-	public static System.Int32 ossos = 2;
+	public static int ossos = 2;
 
 	/// <summary>
 	/// Values serialized on the component replace these defaults. rotulosp gets none here.
 	/// </summary>
-	public botaoOssos() : 
-			base()
+	public botaoOssos()
 	{
 		this.rotuloen = "Skeleton";
 		this.rotulobr = "Esqueleto";

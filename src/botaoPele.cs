@@ -13,7 +13,7 @@ public class botaoPele : MonoBehaviour
 	/// 0. It is reset after use.
 	/// </summary>
 	[NonSerialized]
-	public static System.Int32 search;
+	public static int search;
 
 	public GameObject[] estados;
 
@@ -46,10 +46,9 @@ public class botaoPele : MonoBehaviour
 	public GUISkin myskin;
 
 	[NonSerialized]
-	public static System.Int32 btnPele = 2;
+	public static int btnPele = 2;
 
-	public botaoPele() : 
-			base()
+	public botaoPele()
 	{
 	}
 

@@ -13,7 +13,7 @@ public class botaoRemoveTudo : MonoBehaviour
 	/// <summary>
 	/// An instance field, so each component keeps its own remove-all state.
 	/// </summary>
-	public System.Int32 button;
+	public int button;
 
 	public string rotation;
 
@@ -22,10 +22,9 @@ public class botaoRemoveTudo : MonoBehaviour
 	public GUISkin myskin;
 
 	[NonSerialized]
-	public static System.Int32 SubtitlesVisible = 1;
+	public static int SubtitlesVisible = 1;
 
-	public botaoRemoveTudo() : 
-			base()
+	public botaoRemoveTudo()
 	{
 	}
 
